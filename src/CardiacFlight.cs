@@ -3,7 +3,6 @@ using System.Data;
 using System.Diagnostics;
 using System.Xml;
 using GPG;
-using GPG.CobaltX;
 using Cobalt.Validation;
 
 namespace Flight3DAL
@@ -183,10 +182,12 @@ namespace Flight3DAL
 						break;
 					case DataRowState.Deleted:
 						// A deleted row's values cannot be written, so the delete is undone, the
-						// deleting user is written to column 7, and the row is deleted again so
-						// the adapter still sends a delete for it.
+						// deleting user is written to column 7 and accepted, since the adapter's
+						// delete reads the original values, and the row is deleted again so the
+						// adapter still sends a delete for it.
 						row.RejectChanges();
 						row[7] = this.m_CurrentUserID;
+						row.AcceptChanges();
 						row.Delete();
 						break;
 				}
@@ -546,6 +547,50 @@ namespace Flight3DAL
 			get
 			{
 				return this.tableCAF_CARDIACFLIGHT;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCode()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		internal void InitVars()
+		{
+			this.InitVars(true);
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCode()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		internal void InitVars(bool initTable)
+		{
+			this.tableCAF_CARDIACFLIGHT = ((CAF_CARDIACFLIGHTDataTable)(base.Tables["CAF_CARDIACFLIGHT"]));
+			if ((initTable == true))
+			{
+				if ((this.tableCAF_CARDIACFLIGHT != null))
+				{
+					this.tableCAF_CARDIACFLIGHT.InitVars();
+				}
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCode()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		private void InitClass()
+		{
+			this.DataSetName = "CardiacFlight";
+			this.Prefix = "";
+			this.Namespace = "http://tempuri.org/CardiacFlight.xsd";
+			this.EnforceConstraints = true;
+			this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+			this.tableCAF_CARDIACFLIGHT = new CAF_CARDIACFLIGHTDataTable();
+			base.Tables.Add(this.tableCAF_CARDIACFLIGHT);
+		}
+
+		[global::System.Diagnostics.DebuggerNonUserCode()]
+		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+		private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e)
+		{
+			if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove))
+			{
+				this.InitVars();
 			}
 		}
 
