@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using GPG_Lib;
 using System.IO;
 
 using Cobalt.Validation;
