@@ -518,6 +518,9 @@ namespace System.Data.SqlClient
             using (SqlConnection connection = new SqlConnection(connectionString))
             {
                 connection.Open();
+                // Like SqlBulkCopy without SqlBulkCopyOptions.CheckConstraints (which the code never
+                // passes), the copy checks no foreign keys.
+                new MySqlCommand("SET foreign_key_checks = 0", connection.Inner).ExecuteNonQuery();
                 MySqlBulkCopy bulkCopy = new MySqlBulkCopy(connection.Inner);
                 bulkCopy.DestinationTableName = DestinationTableName;
                 bulkCopy.BulkCopyTimeout = BulkCopyTimeout;
