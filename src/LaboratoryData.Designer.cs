@@ -253,10 +253,10 @@ namespace Flight3DAL {
                         else                                   row[4] = this.m_CurrentUserID;
                         break;
                     case System.Data.DataRowState.Deleted:
-                        row.RejectChanges();                     row[7]   = this.m_CurrentUserID;    row.Delete();
+                        row.RejectChanges();                     row[7]   = this.m_CurrentUserID;    row.AcceptChanges();    row.Delete();
 
                         // We overwrite all the data in case it is an Audit Table, so that we know at all any time that the information was invalid and Who deleted it.   
-                        // There is no a direct way to overwrite the original versions of the Row (in any other way we will only overwrite the Current Version of the Row)
+                        // The adapter's delete reads the Original version, so AcceptChanges makes the deleting user part of it before the row is deleted again.
                         break;
                 }
 
