@@ -291,3 +291,263 @@ BEGIN
     WHERE t.CAF_E_Noseq = CAF_E_Noseq;
 END//
 DELIMITER ;
+
+-- ==== Itinerary ====
+
+-- ITI_ITINERARY: the itinerary of a transport, with the times of its summary in minutes.
+CREATE TABLE ITI_ITINERARY (
+    ITI_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ITI_D_CrDateTime DATETIME(3) NULL,
+    ITI_A_CrUser CHAR(36) NULL,
+    ITI_D_LastModDateTime DATETIME(3) NULL,
+    ITI_A_LastModUser CHAR(36) NULL,
+    ITI_X_RecordLog LONGTEXT NULL,
+    ITI_D_DelDateTime DATETIME(3) NULL,
+    ITI_A_DelUser CHAR(36) NULL,
+    ITI_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
+    TRO_E_Noseq INT NULL,
+    ITI_D_DepartureDate DATETIME(3) NULL,
+    ITI_H_DepartureTimeEast DATETIME(3) NULL,
+    ITI_H_DepartureTimeLocal DATETIME(3) NULL,
+    ITI_H_DepartureTimeZulu DATETIME(3) NULL,
+    ITI_A_GroundTransportationDC VARCHAR(80) NULL,
+    ITI_A_GroundTransportationRE VARCHAR(80) NULL,
+    ITI_D_ArrivalDate DATETIME(3) NULL,
+    ITI_H_ArrivaTimeEast DATETIME(3) NULL,
+    ITI_H_ArrivaTimeLocal DATETIME(3) NULL,
+    ITI_H_ArrivaTimeZulu DATETIME(3) NULL,
+    ITI_B_LowLevelFlight TINYINT(1) NULL,
+    ITI_I_PatientTravelTime INT NULL,
+    ITI_I_PatientFlightTime INT NULL,
+    ITI_I_NumberOfFuelStops INT NULL,
+    ITI_I_TotalNauticalMileage INT NULL,
+    ITI_I_GroundTransportDCTime INT NULL,
+    ITI_I_GroundTransportRETime INT NULL,
+    ITI_I_CrewTravelTime INT NULL
+);
+
+DELIMITER //
+CREATE PROCEDURE ITI_ITINERARY_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
+BEGIN
+    SET @sql = CONCAT('SELECT * FROM (SELECT * FROM ITI_ITINERARY) t WHERE ITI_B_DeleteFlag = 0',
+        IF(WhereClause IS NULL OR WhereClause = '', '', CONCAT(' AND (', WhereClause, ')')));
+    PREPARE statement FROM @sql;
+    EXECUTE statement;
+    DEALLOCATE PREPARE statement;
+END//
+
+CREATE PROCEDURE ITI_ITINERARY_Insert(IN ITI_A_CrUser CHAR(36), INOUT ITI_D_CrDateTime DATETIME(3), INOUT ITI_D_LastModDateTime DATETIME(3),
+    IN TRO_E_Noseq INT,
+    IN ITI_D_DepartureDate DATETIME(3),
+    IN ITI_H_DepartureTimeEast DATETIME(3),
+    IN ITI_H_DepartureTimeLocal DATETIME(3),
+    IN ITI_H_DepartureTimeZulu DATETIME(3),
+    IN ITI_A_GroundTransportationDC VARCHAR(80),
+    IN ITI_A_GroundTransportationRE VARCHAR(80),
+    IN ITI_D_ArrivalDate DATETIME(3),
+    IN ITI_H_ArrivaTimeEast DATETIME(3),
+    IN ITI_H_ArrivaTimeLocal DATETIME(3),
+    IN ITI_H_ArrivaTimeZulu DATETIME(3),
+    IN ITI_B_LowLevelFlight TINYINT(1),
+    IN ITI_I_PatientTravelTime INT,
+    IN ITI_I_PatientFlightTime INT,
+    IN ITI_I_NumberOfFuelStops INT,
+    IN ITI_I_TotalNauticalMileage INT,
+    IN ITI_I_GroundTransportDCTime INT,
+    IN ITI_I_GroundTransportRETime INT,
+    IN ITI_I_CrewTravelTime INT,
+    INOUT ITI_E_Noseq INT)
+BEGIN
+    SET ITI_D_CrDateTime = NOW(3);
+    SET ITI_D_LastModDateTime = ITI_D_CrDateTime;
+    INSERT INTO ITI_ITINERARY (ITI_D_CrDateTime, ITI_A_CrUser, ITI_D_LastModDateTime, ITI_A_LastModUser, ITI_B_DeleteFlag,
+        TRO_E_Noseq, ITI_D_DepartureDate, ITI_H_DepartureTimeEast, ITI_H_DepartureTimeLocal, ITI_H_DepartureTimeZulu, ITI_A_GroundTransportationDC, ITI_A_GroundTransportationRE, ITI_D_ArrivalDate, ITI_H_ArrivaTimeEast, ITI_H_ArrivaTimeLocal, ITI_H_ArrivaTimeZulu, ITI_B_LowLevelFlight, ITI_I_PatientTravelTime, ITI_I_PatientFlightTime, ITI_I_NumberOfFuelStops, ITI_I_TotalNauticalMileage, ITI_I_GroundTransportDCTime, ITI_I_GroundTransportRETime, ITI_I_CrewTravelTime)
+    VALUES (ITI_D_CrDateTime, ITI_A_CrUser, ITI_D_LastModDateTime, ITI_A_CrUser, 0,
+        TRO_E_Noseq, ITI_D_DepartureDate, ITI_H_DepartureTimeEast, ITI_H_DepartureTimeLocal, ITI_H_DepartureTimeZulu, ITI_A_GroundTransportationDC, ITI_A_GroundTransportationRE, ITI_D_ArrivalDate, ITI_H_ArrivaTimeEast, ITI_H_ArrivaTimeLocal, ITI_H_ArrivaTimeZulu, ITI_B_LowLevelFlight, ITI_I_PatientTravelTime, ITI_I_PatientFlightTime, ITI_I_NumberOfFuelStops, ITI_I_TotalNauticalMileage, ITI_I_GroundTransportDCTime, ITI_I_GroundTransportRETime, ITI_I_CrewTravelTime);
+    SET ITI_E_Noseq = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE ITI_ITINERARY_Update(IN ITI_E_Noseq INT, IN ITI_A_LastModUser CHAR(36), INOUT ITI_D_LastModDateTime DATETIME(3),
+    IN TRO_E_Noseq INT,
+    IN ITI_D_DepartureDate DATETIME(3),
+    IN ITI_H_DepartureTimeEast DATETIME(3),
+    IN ITI_H_DepartureTimeLocal DATETIME(3),
+    IN ITI_H_DepartureTimeZulu DATETIME(3),
+    IN ITI_A_GroundTransportationDC VARCHAR(80),
+    IN ITI_A_GroundTransportationRE VARCHAR(80),
+    IN ITI_D_ArrivalDate DATETIME(3),
+    IN ITI_H_ArrivaTimeEast DATETIME(3),
+    IN ITI_H_ArrivaTimeLocal DATETIME(3),
+    IN ITI_H_ArrivaTimeZulu DATETIME(3),
+    IN ITI_B_LowLevelFlight TINYINT(1),
+    IN ITI_I_PatientTravelTime INT,
+    IN ITI_I_PatientFlightTime INT,
+    IN ITI_I_NumberOfFuelStops INT,
+    IN ITI_I_TotalNauticalMileage INT,
+    IN ITI_I_GroundTransportDCTime INT,
+    IN ITI_I_GroundTransportRETime INT,
+    IN ITI_I_CrewTravelTime INT)
+BEGIN
+    SET ITI_D_LastModDateTime = NOW(3);
+    UPDATE ITI_ITINERARY t SET t.ITI_D_LastModDateTime = ITI_D_LastModDateTime, t.ITI_A_LastModUser = ITI_A_LastModUser,
+        t.TRO_E_Noseq = TRO_E_Noseq, t.ITI_D_DepartureDate = ITI_D_DepartureDate, t.ITI_H_DepartureTimeEast = ITI_H_DepartureTimeEast, t.ITI_H_DepartureTimeLocal = ITI_H_DepartureTimeLocal, t.ITI_H_DepartureTimeZulu = ITI_H_DepartureTimeZulu, t.ITI_A_GroundTransportationDC = ITI_A_GroundTransportationDC, t.ITI_A_GroundTransportationRE = ITI_A_GroundTransportationRE, t.ITI_D_ArrivalDate = ITI_D_ArrivalDate, t.ITI_H_ArrivaTimeEast = ITI_H_ArrivaTimeEast, t.ITI_H_ArrivaTimeLocal = ITI_H_ArrivaTimeLocal, t.ITI_H_ArrivaTimeZulu = ITI_H_ArrivaTimeZulu, t.ITI_B_LowLevelFlight = ITI_B_LowLevelFlight, t.ITI_I_PatientTravelTime = ITI_I_PatientTravelTime, t.ITI_I_PatientFlightTime = ITI_I_PatientFlightTime, t.ITI_I_NumberOfFuelStops = ITI_I_NumberOfFuelStops, t.ITI_I_TotalNauticalMileage = ITI_I_TotalNauticalMileage, t.ITI_I_GroundTransportDCTime = ITI_I_GroundTransportDCTime, t.ITI_I_GroundTransportRETime = ITI_I_GroundTransportRETime, t.ITI_I_CrewTravelTime = ITI_I_CrewTravelTime
+    WHERE t.ITI_E_Noseq = ITI_E_Noseq;
+END//
+
+CREATE PROCEDURE ITI_ITINERARY_Delete(IN ITI_E_Noseq INT, IN ITI_A_DelUser CHAR(36), IN ITI_D_LastModDateTime DATETIME(3))
+BEGIN
+    UPDATE ITI_ITINERARY t SET t.ITI_B_DeleteFlag = 1, t.ITI_A_DelUser = ITI_A_DelUser, t.ITI_D_DelDateTime = NOW(3)
+    WHERE t.ITI_E_Noseq = ITI_E_Noseq;
+END//
+DELIMITER ;
+
+-- ILE_ITINERARYLEGS: the legs of an itinerary. TRO_E_Noseq of its DataTable is not stored: _Select joins it in from the itinerary.
+CREATE TABLE ILE_ITINERARYLEGS (
+    ILE_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ILE_D_CrDateTime DATETIME(3) NULL,
+    ILE_A_CrUser CHAR(36) NULL,
+    ILE_D_LastModDateTime DATETIME(3) NULL,
+    ILE_A_LastModUser CHAR(36) NULL,
+    ILE_X_RecordLog LONGTEXT NULL,
+    ILE_D_DelDateTime DATETIME(3) NULL,
+    ILE_A_DelUser CHAR(36) NULL,
+    ILE_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
+    ITI_E_Noseq INT NULL,
+    ILE_D_Date DATETIME(3) NULL,
+    ILE_H_TimeEast DATETIME(3) NULL,
+    ILE_H_TimeLocal DATETIME(3) NULL,
+    ILE_H_TimeZulu DATETIME(3) NULL,
+    ILE_L_NauticalMileage BIGINT NULL,
+    ILE_R_FinalAltitude FLOAT NULL,
+    ILE_R_CabinPressure FLOAT NULL
+);
+
+DELIMITER //
+CREATE PROCEDURE ILE_ITINERARYLEGS_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
+BEGIN
+    SET @sql = CONCAT('SELECT * FROM (SELECT l.*, i.TRO_E_Noseq FROM ILE_ITINERARYLEGS l LEFT JOIN ITI_ITINERARY i ON i.ITI_E_Noseq = l.ITI_E_Noseq AND i.ITI_B_DeleteFlag = 0) t WHERE ILE_B_DeleteFlag = 0',
+        IF(WhereClause IS NULL OR WhereClause = '', '', CONCAT(' AND (', WhereClause, ')')));
+    PREPARE statement FROM @sql;
+    EXECUTE statement;
+    DEALLOCATE PREPARE statement;
+END//
+
+CREATE PROCEDURE ILE_ITINERARYLEGS_Insert(IN ILE_A_CrUser CHAR(36), INOUT ILE_D_CrDateTime DATETIME(3), INOUT ILE_D_LastModDateTime DATETIME(3),
+    IN ITI_E_Noseq INT,
+    IN ILE_D_Date DATETIME(3),
+    IN ILE_H_TimeEast DATETIME(3),
+    IN ILE_H_TimeLocal DATETIME(3),
+    IN ILE_H_TimeZulu DATETIME(3),
+    IN ILE_L_NauticalMileage BIGINT,
+    IN ILE_R_FinalAltitude FLOAT,
+    IN ILE_R_CabinPressure FLOAT,
+    INOUT ILE_E_Noseq INT)
+BEGIN
+    SET ILE_D_CrDateTime = NOW(3);
+    SET ILE_D_LastModDateTime = ILE_D_CrDateTime;
+    INSERT INTO ILE_ITINERARYLEGS (ILE_D_CrDateTime, ILE_A_CrUser, ILE_D_LastModDateTime, ILE_A_LastModUser, ILE_B_DeleteFlag,
+        ITI_E_Noseq, ILE_D_Date, ILE_H_TimeEast, ILE_H_TimeLocal, ILE_H_TimeZulu, ILE_L_NauticalMileage, ILE_R_FinalAltitude, ILE_R_CabinPressure)
+    VALUES (ILE_D_CrDateTime, ILE_A_CrUser, ILE_D_LastModDateTime, ILE_A_CrUser, 0,
+        ITI_E_Noseq, ILE_D_Date, ILE_H_TimeEast, ILE_H_TimeLocal, ILE_H_TimeZulu, ILE_L_NauticalMileage, ILE_R_FinalAltitude, ILE_R_CabinPressure);
+    SET ILE_E_Noseq = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE ILE_ITINERARYLEGS_Update(IN ILE_E_Noseq INT, IN ILE_A_LastModUser CHAR(36), INOUT ILE_D_LastModDateTime DATETIME(3),
+    IN ITI_E_Noseq INT,
+    IN ILE_D_Date DATETIME(3),
+    IN ILE_H_TimeEast DATETIME(3),
+    IN ILE_H_TimeLocal DATETIME(3),
+    IN ILE_H_TimeZulu DATETIME(3),
+    IN ILE_L_NauticalMileage BIGINT,
+    IN ILE_R_FinalAltitude FLOAT,
+    IN ILE_R_CabinPressure FLOAT)
+BEGIN
+    SET ILE_D_LastModDateTime = NOW(3);
+    UPDATE ILE_ITINERARYLEGS t SET t.ILE_D_LastModDateTime = ILE_D_LastModDateTime, t.ILE_A_LastModUser = ILE_A_LastModUser,
+        t.ITI_E_Noseq = ITI_E_Noseq, t.ILE_D_Date = ILE_D_Date, t.ILE_H_TimeEast = ILE_H_TimeEast, t.ILE_H_TimeLocal = ILE_H_TimeLocal, t.ILE_H_TimeZulu = ILE_H_TimeZulu, t.ILE_L_NauticalMileage = ILE_L_NauticalMileage, t.ILE_R_FinalAltitude = ILE_R_FinalAltitude, t.ILE_R_CabinPressure = ILE_R_CabinPressure
+    WHERE t.ILE_E_Noseq = ILE_E_Noseq;
+END//
+
+CREATE PROCEDURE ILE_ITINERARYLEGS_Delete(IN ILE_E_Noseq INT, IN ILE_A_DelUser CHAR(36), IN ILE_D_LastModDateTime DATETIME(3))
+BEGIN
+    UPDATE ILE_ITINERARYLEGS t SET t.ILE_B_DeleteFlag = 1, t.ILE_A_DelUser = ILE_A_DelUser, t.ILE_D_DelDateTime = NOW(3)
+    WHERE t.ILE_E_Noseq = ILE_E_Noseq;
+END//
+DELIMITER ;
+
+-- IDH_ITINERARYHOSPITAL: the hospital stops of an itinerary. TRO_E_Noseq of its DataTable is not stored: _Select joins it in from the itinerary.
+CREATE TABLE IDH_ITINERARYHOSPITAL (
+    IDH_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IDH_D_CrDateTime DATETIME(3) NULL,
+    IDH_A_CrUser CHAR(36) NULL,
+    IDH_D_LastModDateTime DATETIME(3) NULL,
+    IDH_A_LastModUser CHAR(36) NULL,
+    IDH_X_RecordLog LONGTEXT NULL,
+    IDH_D_DelDateTime DATETIME(3) NULL,
+    IDH_A_DelUser CHAR(36) NULL,
+    IDH_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
+    ITI_E_Noseq INT NULL,
+    IDH_D_DischHospArrDate DATETIME(3) NULL,
+    IDH_H_DischHospArrTimeEast DATETIME(3) NULL,
+    IDH_H_DischHospArrTimeLocal DATETIME(3) NULL,
+    IDH_H_DischHospArrTimeZulu DATETIME(3) NULL,
+    IDH_D_DischHospDepDate DATETIME(3) NULL,
+    IDH_H_DischHospDepTimeEast DATETIME(3) NULL,
+    IDH_H_DischHospDepTimeLocal DATETIME(3) NULL,
+    IDH_H_DischHospDepTimeZulu DATETIME(3) NULL
+);
+
+DELIMITER //
+CREATE PROCEDURE IDH_ITINERARYHOSPITAL_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
+BEGIN
+    SET @sql = CONCAT('SELECT * FROM (SELECT h.*, i.TRO_E_Noseq FROM IDH_ITINERARYHOSPITAL h LEFT JOIN ITI_ITINERARY i ON i.ITI_E_Noseq = h.ITI_E_Noseq AND i.ITI_B_DeleteFlag = 0) t WHERE IDH_B_DeleteFlag = 0',
+        IF(WhereClause IS NULL OR WhereClause = '', '', CONCAT(' AND (', WhereClause, ')')));
+    PREPARE statement FROM @sql;
+    EXECUTE statement;
+    DEALLOCATE PREPARE statement;
+END//
+
+CREATE PROCEDURE IDH_ITINERARYHOSPITAL_Insert(IN IDH_A_CrUser CHAR(36), INOUT IDH_D_CrDateTime DATETIME(3), INOUT IDH_D_LastModDateTime DATETIME(3),
+    IN ITI_E_Noseq INT,
+    IN IDH_D_DischHospArrDate DATETIME(3),
+    IN IDH_H_DischHospArrTimeEast DATETIME(3),
+    IN IDH_H_DischHospArrTimeLocal DATETIME(3),
+    IN IDH_H_DischHospArrTimeZulu DATETIME(3),
+    IN IDH_D_DischHospDepDate DATETIME(3),
+    IN IDH_H_DischHospDepTimeEast DATETIME(3),
+    IN IDH_H_DischHospDepTimeLocal DATETIME(3),
+    IN IDH_H_DischHospDepTimeZulu DATETIME(3),
+    INOUT IDH_E_Noseq INT)
+BEGIN
+    SET IDH_D_CrDateTime = NOW(3);
+    SET IDH_D_LastModDateTime = IDH_D_CrDateTime;
+    INSERT INTO IDH_ITINERARYHOSPITAL (IDH_D_CrDateTime, IDH_A_CrUser, IDH_D_LastModDateTime, IDH_A_LastModUser, IDH_B_DeleteFlag,
+        ITI_E_Noseq, IDH_D_DischHospArrDate, IDH_H_DischHospArrTimeEast, IDH_H_DischHospArrTimeLocal, IDH_H_DischHospArrTimeZulu, IDH_D_DischHospDepDate, IDH_H_DischHospDepTimeEast, IDH_H_DischHospDepTimeLocal, IDH_H_DischHospDepTimeZulu)
+    VALUES (IDH_D_CrDateTime, IDH_A_CrUser, IDH_D_LastModDateTime, IDH_A_CrUser, 0,
+        ITI_E_Noseq, IDH_D_DischHospArrDate, IDH_H_DischHospArrTimeEast, IDH_H_DischHospArrTimeLocal, IDH_H_DischHospArrTimeZulu, IDH_D_DischHospDepDate, IDH_H_DischHospDepTimeEast, IDH_H_DischHospDepTimeLocal, IDH_H_DischHospDepTimeZulu);
+    SET IDH_E_Noseq = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE IDH_ITINERARYHOSPITAL_Update(IN IDH_E_Noseq INT, IN IDH_A_LastModUser CHAR(36), INOUT IDH_D_LastModDateTime DATETIME(3),
+    IN ITI_E_Noseq INT,
+    IN IDH_D_DischHospArrDate DATETIME(3),
+    IN IDH_H_DischHospArrTimeEast DATETIME(3),
+    IN IDH_H_DischHospArrTimeLocal DATETIME(3),
+    IN IDH_H_DischHospArrTimeZulu DATETIME(3),
+    IN IDH_D_DischHospDepDate DATETIME(3),
+    IN IDH_H_DischHospDepTimeEast DATETIME(3),
+    IN IDH_H_DischHospDepTimeLocal DATETIME(3),
+    IN IDH_H_DischHospDepTimeZulu DATETIME(3))
+BEGIN
+    SET IDH_D_LastModDateTime = NOW(3);
+    UPDATE IDH_ITINERARYHOSPITAL t SET t.IDH_D_LastModDateTime = IDH_D_LastModDateTime, t.IDH_A_LastModUser = IDH_A_LastModUser,
+        t.ITI_E_Noseq = ITI_E_Noseq, t.IDH_D_DischHospArrDate = IDH_D_DischHospArrDate, t.IDH_H_DischHospArrTimeEast = IDH_H_DischHospArrTimeEast, t.IDH_H_DischHospArrTimeLocal = IDH_H_DischHospArrTimeLocal, t.IDH_H_DischHospArrTimeZulu = IDH_H_DischHospArrTimeZulu, t.IDH_D_DischHospDepDate = IDH_D_DischHospDepDate, t.IDH_H_DischHospDepTimeEast = IDH_H_DischHospDepTimeEast, t.IDH_H_DischHospDepTimeLocal = IDH_H_DischHospDepTimeLocal, t.IDH_H_DischHospDepTimeZulu = IDH_H_DischHospDepTimeZulu
+    WHERE t.IDH_E_Noseq = IDH_E_Noseq;
+END//
+
+CREATE PROCEDURE IDH_ITINERARYHOSPITAL_Delete(IN IDH_E_Noseq INT, IN IDH_A_DelUser CHAR(36), IN IDH_D_LastModDateTime DATETIME(3))
+BEGIN
+    UPDATE IDH_ITINERARYHOSPITAL t SET t.IDH_B_DeleteFlag = 1, t.IDH_A_DelUser = IDH_A_DelUser, t.IDH_D_DelDateTime = NOW(3)
+    WHERE t.IDH_E_Noseq = IDH_E_Noseq;
+END//
+DELIMITER ;

@@ -1,8 +1,6 @@
 using Cobalt;
 using Cobalt.Validation;
 using Cobalt.Validation.Validators;
-using GPG_Lib;
-using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
 using System;
 using System.Data;
@@ -80,6 +78,12 @@ public partial class Itinerary : DataSet
 
     #region Private Members
 
+    private string m_IP = "";
+    private System.Guid m_CurrentUserID = System.Guid.Empty;
+    private string m_ClientApp = "";
+    private string m_ClientModule = "";
+    // The offset given to GetZuluDateTime, -5.0 hours by default as in CardiacFlight.
+    private double m_GMT = -5.0;
     private bool bGPG_InitDone = false;
     /// <summary>
     /// Set while a ColumnChanged handler is writing derived columns, and used to ignore the events
@@ -325,11 +329,12 @@ public partial class Itinerary : DataSet
 
                 case DataRowState.Deleted:
                     // Fields of a Deleted row cannot be written, so the row is restored first,
-                    // given the deleting user in column 7, and then deleted again. It ends in the
-                    // Deleted state, so the hooks below and the later save still treat it as a
-                    // delete.
+                    // given the deleting user in column 7 and accepted, since the adapter's delete
+                    // reads the original values, and then deleted again. It ends in the Deleted
+                    // state, so the hooks below and the later save still treat it as a delete.
                     r.RejectChanges();
                     r[7] = m_CurrentUserID;
+                    r.AcceptChanges();
                     r.Delete();
                     break;
             }
@@ -840,6 +845,183 @@ public partial class Itinerary : DataSet
     }
     #endregion Hook_BeforeUpdate
     #endregion ITI_Methods
+
+    #region ITI_ITINERARY - Column Event Handling
+
+    /// <summary>
+    /// Event handler for ITI_ITINERARY...ColumnChanged: the departure and arrival dates with their
+    /// local times give the east and zulu copies, as in the two handlers above.
+    /// </summary>
+    private void ITI_ITINERARY_ColumnChanged(object sender, System.Data.DataColumnChangeEventArgs e)
+    {
+        ITI_ITINERARYRow row = (ITI_ITINERARYRow)e.Row;
+
+        if (!this.m_ColumnChangedInProgress)
+        {
+            this.m_ColumnChangedInProgress = true;
+
+            if ((e.Column.ColumnName == ITI_ITINERARY.ITI_D_DepartureDateColumn.ColumnName)
+            || (e.Column.ColumnName == ITI_ITINERARY.ITI_H_DepartureTimeLocalColumn.ColumnName))
+            {
+                if (!row.IsITI_H_DepartureTimeLocalNull()
+                && !row.IsITI_D_DepartureDateNull())
+                {
+                    // Change the Time
+                    row.ITI_H_DepartureTimeLocal = DateTimeHelper.GetDateTimeFromDateAndTime(row.ITI_D_DepartureDate, row.ITI_H_DepartureTimeLocal);
+                    row.ITI_H_DepartureTimeEast = row.ITI_H_DepartureTimeLocal;
+                    row.ITI_H_DepartureTimeZulu = DateTimeHelper.GetZuluDateTime(row.ITI_H_DepartureTimeLocal, m_GMT);
+                }
+            }
+            else if ((e.Column.ColumnName == ITI_ITINERARY.ITI_D_ArrivalDateColumn.ColumnName)
+            || (e.Column.ColumnName == ITI_ITINERARY.ITI_H_ArrivaTimeLocalColumn.ColumnName))
+            {
+                if (!row.IsITI_H_ArrivaTimeLocalNull()
+                && !row.IsITI_D_ArrivalDateNull())
+                {
+                    // Change the Time
+                    row.ITI_H_ArrivaTimeLocal = DateTimeHelper.GetDateTimeFromDateAndTime(row.ITI_D_ArrivalDate, row.ITI_H_ArrivaTimeLocal);
+                    row.ITI_H_ArrivaTimeEast = row.ITI_H_ArrivaTimeLocal;
+                    row.ITI_H_ArrivaTimeZulu = DateTimeHelper.GetZuluDateTime(row.ITI_H_ArrivaTimeLocal, m_GMT);
+                }
+            }
+
+            this.m_ColumnChangedInProgress = false;
+        }
+    }
+
+    #endregion ITI_ITINERARY - Column Event Handling
+
+    #region Methods of the Itinerary
+
+    // Search and load the itinerary of a transport, with its legs and hospital stops
+    public void Load_Itinerary(int TRO_E_Noseq)
+    {
+        string stWhere = "TRO_E_Noseq = " + TRO_E_Noseq.ToString();
+        Search_Itinerary(stWhere);
+    }
+
+    // Search the itineraries, legs and hospital stops that match the where clause
+    public void Search_Itinerary(string stWhereClause)
+    {
+        CheckGPG_Init();
+        try
+        {
+            Flight3DAL.ItineraryTableAdapters.ITI_ITINERARYTableAdapter taItinerary;
+            Flight3DAL.ItineraryTableAdapters.ILE_ITINERARYLEGSTableAdapter taLegs;
+            Flight3DAL.ItineraryTableAdapters.IDH_ITINERARYHOSPITALTableAdapter taHospital;
+            this.CreateTableAdapters(out taItinerary, out taLegs, out taHospital);
+            // Clearing the whole DataSet first lets the itinerary table be refilled while the
+            // relations' constraints are enforced; parents are filled before their children.
+            this.Clear();
+            taItinerary.Fill(this.ITI_ITINERARY, this.m_CurrentUserID, stWhereClause);
+            taLegs.Fill(this.ILE_ITINERARYLEGS, this.m_CurrentUserID, stWhereClause);
+            taHospital.Fill(this.IDH_ITINERARYHOSPITAL, this.m_CurrentUserID, stWhereClause);
+
+            // The summary comes from the loaded itinerary; its times are minutes.
+            this.ts_PatientTravelTime = System.TimeSpan.FromMinutes(this.SummaryValue(this.ITI_ITINERARY.ITI_I_PatientTravelTimeColumn));
+            this.ts_PatientFlightTime = System.TimeSpan.FromMinutes(this.SummaryValue(this.ITI_ITINERARY.ITI_I_PatientFlightTimeColumn));
+            this.m_FuelStops = this.SummaryValue(this.ITI_ITINERARY.ITI_I_NumberOfFuelStopsColumn);
+            this.m_NauticalMileage = this.SummaryValue(this.ITI_ITINERARY.ITI_I_TotalNauticalMileageColumn);
+            this.ts_GroundTransportDC = System.TimeSpan.FromMinutes(this.SummaryValue(this.ITI_ITINERARY.ITI_I_GroundTransportDCTimeColumn));
+            this.ts_GroundTransportRE = System.TimeSpan.FromMinutes(this.SummaryValue(this.ITI_ITINERARY.ITI_I_GroundTransportRETimeColumn));
+            this.ts_CrewTravelTime = System.TimeSpan.FromMinutes(this.SummaryValue(this.ITI_ITINERARY.ITI_I_CrewTravelTimeColumn));
+        }
+        catch (System.Exception exc)
+        {
+            string stMessageToUser = "Error Searching Itinerary values!";
+            string stErrorMessage = "Error Searching Itinerary values! Where Clause=" + (stWhereClause == null ? "" : stWhereClause);
+            throw new GPG.DALException(stMessageToUser, exc, "Flight", m_IP, m_CurrentUserID.ToString(), m_ClientApp, m_ClientModule, stErrorMessage, this);
+        }
+    }
+
+    // Validate the itinerary, its legs and its hospital stops; every table gets its row errors
+    public bool ValidateItinerary()
+    {
+        bool bResult = ValidationManager.IsTableValid(this.ITI_ITINERARY, hook_IsValid_ITI, true);
+        bResult &= ValidationManager.IsTableValid(this.ILE_ITINERARYLEGS, hook_IsValid_ILE, true);
+        bResult &= ValidationManager.IsTableValid(this.IDH_ITINERARYHOSPITAL, hook_IsValid_IDH, true);
+        return bResult;
+    }
+
+    // Save the itinerary, its legs and its hospital stops
+    public void Save_Itinerary(bool bValidate)
+    {
+        CheckGPG_Init();
+        try
+        {
+            bool bSaveData = true;
+            if (bValidate)
+            {
+                bSaveData = ValidateItinerary();
+            }
+            else
+            {
+                // Errors left from an earlier ValidateItinerary call are cleared.
+                foreach (DataTable table in this.Tables)
+                {
+                    foreach (DataRow row in table.Rows)
+                    {
+                        row.ClearErrors();
+                    }
+                }
+            }
+            if (bSaveData)
+            {
+                // BeforeUpdate restores each deleted row for a moment, which the relations refuse
+                // for the legs and stops of a deleted itinerary: they are not enforced meanwhile.
+                this.EnforceConstraints = false;
+                BeforeUpdate(this.ITI_ITINERARY);
+                BeforeUpdate(this.ILE_ITINERARYLEGS);
+                BeforeUpdate(this.IDH_ITINERARYHOSPITAL);
+                this.EnforceConstraints = true;
+                Flight3DAL.ItineraryTableAdapters.ITI_ITINERARYTableAdapter taItinerary;
+                Flight3DAL.ItineraryTableAdapters.ILE_ITINERARYLEGSTableAdapter taLegs;
+                Flight3DAL.ItineraryTableAdapters.IDH_ITINERARYHOSPITALTableAdapter taHospital;
+                this.CreateTableAdapters(out taItinerary, out taLegs, out taHospital);
+                // The itinerary is saved first, so new legs and stops carry its real key.
+                taItinerary.Update(this.ITI_ITINERARY);
+                taLegs.Update(this.ILE_ITINERARYLEGS);
+                taHospital.Update(this.IDH_ITINERARYHOSPITAL);
+            }
+        }
+        catch (System.Exception exc)
+        {
+            string stMessageToUser = "Error Updating Itinerary values!";
+            string stErrorMessage = "Error Updating Itinerary values!";
+            throw new GPG.DALException(stMessageToUser, exc, "Flight", m_IP, m_CurrentUserID.ToString(), m_ClientApp, m_ClientModule, stErrorMessage, this);
+        }
+    }
+
+    /// <summary>
+    /// The three table adapters, on the local database when IsLocal is set at the time of the call.
+    /// </summary>
+    private void CreateTableAdapters(out Flight3DAL.ItineraryTableAdapters.ITI_ITINERARYTableAdapter taItinerary, out Flight3DAL.ItineraryTableAdapters.ILE_ITINERARYLEGSTableAdapter taLegs, out Flight3DAL.ItineraryTableAdapters.IDH_ITINERARYHOSPITALTableAdapter taHospital)
+    {
+        taItinerary = new Flight3DAL.ItineraryTableAdapters.ITI_ITINERARYTableAdapter();
+        taLegs = new Flight3DAL.ItineraryTableAdapters.ILE_ITINERARYLEGSTableAdapter();
+        taHospital = new Flight3DAL.ItineraryTableAdapters.IDH_ITINERARYHOSPITALTableAdapter();
+        if (this.bIsLocal == true)
+        {
+            taItinerary.Connection = new SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString);
+            taLegs.Connection = new SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString);
+            taHospital.Connection = new SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString);
+        }
+    }
+
+    /// <summary>
+    /// The value of a summary column in the first loaded itinerary; 0 when none is loaded or the
+    /// value is null.
+    /// </summary>
+    private int SummaryValue(DataColumn column)
+    {
+        if (this.ITI_ITINERARY.Count == 0 || this.ITI_ITINERARY[0].IsNull(column))
+        {
+            return 0;
+        }
+        return (int)this.ITI_ITINERARY[0][column];
+    }
+
+    #endregion Methods of the Itinerary
 
     #region Tables
     private ITI_ITINERARYDataTable tableITI_ITINERARY;
