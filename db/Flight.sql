@@ -367,44 +367,6 @@ DELIMITER //
 CREATE PROCEDURE LAB_LABORATORYDATA_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
 BEGIN
     SET @sql = CONCAT('SELECT * FROM (SELECT * FROM LAB_LABORATORYDATA) t WHERE LAB_B_DeleteFlag = 0',
--- ==== Itinerary ====
-
--- ITI_ITINERARY: the itinerary of a transport, with the times of its summary in minutes.
-CREATE TABLE ITI_ITINERARY (
-    ITI_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-    ITI_D_CrDateTime DATETIME(3) NULL,
-    ITI_A_CrUser CHAR(36) NULL,
-    ITI_D_LastModDateTime DATETIME(3) NULL,
-    ITI_A_LastModUser CHAR(36) NULL,
-    ITI_X_RecordLog LONGTEXT NULL,
-    ITI_D_DelDateTime DATETIME(3) NULL,
-    ITI_A_DelUser CHAR(36) NULL,
-    ITI_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
-    TRO_E_Noseq INT NULL,
-    ITI_D_DepartureDate DATETIME(3) NULL,
-    ITI_H_DepartureTimeEast DATETIME(3) NULL,
-    ITI_H_DepartureTimeLocal DATETIME(3) NULL,
-    ITI_H_DepartureTimeZulu DATETIME(3) NULL,
-    ITI_A_GroundTransportationDC VARCHAR(80) NULL,
-    ITI_A_GroundTransportationRE VARCHAR(80) NULL,
-    ITI_D_ArrivalDate DATETIME(3) NULL,
-    ITI_H_ArrivaTimeEast DATETIME(3) NULL,
-    ITI_H_ArrivaTimeLocal DATETIME(3) NULL,
-    ITI_H_ArrivaTimeZulu DATETIME(3) NULL,
-    ITI_B_LowLevelFlight TINYINT(1) NULL,
-    ITI_I_PatientTravelTime INT NULL,
-    ITI_I_PatientFlightTime INT NULL,
-    ITI_I_NumberOfFuelStops INT NULL,
-    ITI_I_TotalNauticalMileage INT NULL,
-    ITI_I_GroundTransportDCTime INT NULL,
-    ITI_I_GroundTransportRETime INT NULL,
-    ITI_I_CrewTravelTime INT NULL
-);
-
-DELIMITER //
-CREATE PROCEDURE ITI_ITINERARY_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
-BEGIN
-    SET @sql = CONCAT('SELECT * FROM (SELECT * FROM ITI_ITINERARY) t WHERE ITI_B_DeleteFlag = 0',
         IF(WhereClause IS NULL OR WhereClause = '', '', CONCAT(' AND (', WhereClause, ')')));
     PREPARE statement FROM @sql;
     EXECUTE statement;
@@ -549,6 +511,53 @@ CREATE PROCEDURE LAB_LABORATORYDATA_Delete(IN LAB_E_Noseq INT, IN LAB_A_DelUser 
 BEGIN
     UPDATE LAB_LABORATORYDATA t SET t.LAB_B_DeleteFlag = 1, t.LAB_A_DelUser = LAB_A_DelUser, t.LAB_D_DelDateTime = NOW(3)
     WHERE t.LAB_E_Noseq = LAB_E_Noseq;
+END//
+DELIMITER ;
+
+-- ==== Itinerary ====
+
+-- ITI_ITINERARY: the itinerary of a transport, with the times of its summary in minutes.
+CREATE TABLE ITI_ITINERARY (
+    ITI_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    ITI_D_CrDateTime DATETIME(3) NULL,
+    ITI_A_CrUser CHAR(36) NULL,
+    ITI_D_LastModDateTime DATETIME(3) NULL,
+    ITI_A_LastModUser CHAR(36) NULL,
+    ITI_X_RecordLog LONGTEXT NULL,
+    ITI_D_DelDateTime DATETIME(3) NULL,
+    ITI_A_DelUser CHAR(36) NULL,
+    ITI_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
+    TRO_E_Noseq INT NULL,
+    ITI_D_DepartureDate DATETIME(3) NULL,
+    ITI_H_DepartureTimeEast DATETIME(3) NULL,
+    ITI_H_DepartureTimeLocal DATETIME(3) NULL,
+    ITI_H_DepartureTimeZulu DATETIME(3) NULL,
+    ITI_A_GroundTransportationDC VARCHAR(80) NULL,
+    ITI_A_GroundTransportationRE VARCHAR(80) NULL,
+    ITI_D_ArrivalDate DATETIME(3) NULL,
+    ITI_H_ArrivaTimeEast DATETIME(3) NULL,
+    ITI_H_ArrivaTimeLocal DATETIME(3) NULL,
+    ITI_H_ArrivaTimeZulu DATETIME(3) NULL,
+    ITI_B_LowLevelFlight TINYINT(1) NULL,
+    ITI_I_PatientTravelTime INT NULL,
+    ITI_I_PatientFlightTime INT NULL,
+    ITI_I_NumberOfFuelStops INT NULL,
+    ITI_I_TotalNauticalMileage INT NULL,
+    ITI_I_GroundTransportDCTime INT NULL,
+    ITI_I_GroundTransportRETime INT NULL,
+    ITI_I_CrewTravelTime INT NULL
+);
+
+DELIMITER //
+CREATE PROCEDURE ITI_ITINERARY_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
+BEGIN
+    SET @sql = CONCAT('SELECT * FROM (SELECT * FROM ITI_ITINERARY) t WHERE ITI_B_DeleteFlag = 0',
+        IF(WhereClause IS NULL OR WhereClause = '', '', CONCAT(' AND (', WhereClause, ')')));
+    PREPARE statement FROM @sql;
+    EXECUTE statement;
+    DEALLOCATE PREPARE statement;
+END//
+
 CREATE PROCEDURE ITI_ITINERARY_Insert(IN ITI_A_CrUser CHAR(36), INOUT ITI_D_CrDateTime DATETIME(3), INOUT ITI_D_LastModDateTime DATETIME(3),
     IN TRO_E_Noseq INT,
     IN ITI_D_DepartureDate DATETIME(3),
