@@ -291,3 +291,868 @@ BEGIN
     WHERE t.CAF_E_Noseq = CAF_E_Noseq;
 END//
 DELIMITER ;
+
+-- ==== PhysicalAssessment_All ====
+-- The tables of the PhysicalAssessment_All DataSet. Docking bulk-copies PHA, PAO, PED, OVE, VFS, INO, VSI and
+-- IMG from their DataTables by ordinal, so their columns are the DataTables' in the same order.
+
+-- DRU_Drugs: the drugs, whose name _Select of MED_MEDICATION joins in
+CREATE TABLE DRU_Drugs (
+    DRU_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    DRU_D_CrDateTime DATETIME(3) NULL,
+    DRU_A_CrUser CHAR(36) NULL,
+    DRU_D_LastModDateTime DATETIME(3) NULL,
+    DRU_A_LastModUser CHAR(36) NULL,
+    DRU_X_RecordLog LONGTEXT NULL,
+    DRU_D_DelDateTime DATETIME(3) NULL,
+    DRU_A_DelUser CHAR(36) NULL,
+    DRU_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
+    DRU_A_DrugName VARCHAR(255) NULL
+);
+
+-- PHA_PHYSICALASSESSMENT: the physical assessments of a transport
+CREATE TABLE PHA_PHYSICALASSESSMENT (
+    PHA_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    PHA_D_CrDateTime DATETIME(3) NULL,
+    PHA_A_CrUser CHAR(36) NULL,
+    PHA_D_LastModDateTime DATETIME(3) NULL,
+    PHA_A_LastModUser CHAR(36) NULL,
+    PHA_X_RecordLog LONGTEXT NULL,
+    PHA_D_DelDateTime DATETIME(3) NULL,
+    PHA_A_DelUser CHAR(36) NULL,
+    PHA_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
+    TRO_E_Noseq INT NULL,
+    PHA_A_AssessmentType VARCHAR(4) NULL,
+    PHA_D_Date DATETIME(3) NULL,
+    PHA_H_TimeEast DATETIME(3) NULL,
+    PHA_H_TimeLoc DATETIME(3) NULL,
+    PHA_H_TimeZulu DATETIME(3) NULL,
+    PHA_A_Location VARCHAR(20) NULL,
+    ENU_E_Noseq_CompletedBy INT NULL,
+    PHA_T_HEENT LONGTEXT NULL,
+    PHA_T_Neuro LONGTEXT NULL,
+    PHA_T_Resp LONGTEXT NULL,
+    PHA_T_Cardio LONGTEXT NULL,
+    PHA_T_GI LONGTEXT NULL,
+    PHA_T_GU LONGTEXT NULL,
+    PHA_T_MSK LONGTEXT NULL,
+    PHA_T_Derm LONGTEXT NULL,
+    PHA_T_Psych LONGTEXT NULL,
+    PHA_B_InFlightEvent_Medical TINYINT(1) NULL,
+    PHA_B_InFlightEvent_Technical TINYINT(1) NULL
+);
+
+DELIMITER //
+CREATE PROCEDURE PHA_PHYSICALASSESSMENT_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
+BEGIN
+    SET @sql = CONCAT('SELECT * FROM (SELECT * FROM PHA_PHYSICALASSESSMENT) t WHERE PHA_B_DeleteFlag = 0',
+        IF(WhereClause IS NULL OR WhereClause = '', '', CONCAT(' AND (', WhereClause, ')')));
+    PREPARE statement FROM @sql;
+    EXECUTE statement;
+    DEALLOCATE PREPARE statement;
+END//
+
+CREATE PROCEDURE PHA_PHYSICALASSESSMENT_Insert(IN PHA_A_CrUser CHAR(36), INOUT PHA_D_CrDateTime DATETIME(3), INOUT PHA_D_LastModDateTime DATETIME(3),
+    IN TRO_E_Noseq INT,
+    IN PHA_A_AssessmentType VARCHAR(4),
+    IN PHA_D_Date DATETIME(3),
+    IN PHA_H_TimeEast DATETIME(3),
+    IN PHA_H_TimeLoc DATETIME(3),
+    IN PHA_H_TimeZulu DATETIME(3),
+    IN PHA_A_Location VARCHAR(20),
+    IN ENU_E_Noseq_CompletedBy INT,
+    IN PHA_T_HEENT LONGTEXT,
+    IN PHA_T_Neuro LONGTEXT,
+    IN PHA_T_Resp LONGTEXT,
+    IN PHA_T_Cardio LONGTEXT,
+    IN PHA_T_GI LONGTEXT,
+    IN PHA_T_GU LONGTEXT,
+    IN PHA_T_MSK LONGTEXT,
+    IN PHA_T_Derm LONGTEXT,
+    IN PHA_T_Psych LONGTEXT,
+    IN PHA_B_InFlightEvent_Medical TINYINT(1),
+    IN PHA_B_InFlightEvent_Technical TINYINT(1),
+    INOUT PHA_E_Noseq INT)
+BEGIN
+    SET PHA_D_CrDateTime = NOW(3);
+    SET PHA_D_LastModDateTime = PHA_D_CrDateTime;
+    INSERT INTO PHA_PHYSICALASSESSMENT (PHA_D_CrDateTime, PHA_A_CrUser, PHA_D_LastModDateTime, PHA_A_LastModUser, PHA_B_DeleteFlag,
+        TRO_E_Noseq, PHA_A_AssessmentType, PHA_D_Date, PHA_H_TimeEast, PHA_H_TimeLoc, PHA_H_TimeZulu, PHA_A_Location, ENU_E_Noseq_CompletedBy, PHA_T_HEENT, PHA_T_Neuro, PHA_T_Resp, PHA_T_Cardio, PHA_T_GI, PHA_T_GU, PHA_T_MSK, PHA_T_Derm, PHA_T_Psych, PHA_B_InFlightEvent_Medical, PHA_B_InFlightEvent_Technical)
+    VALUES (PHA_D_CrDateTime, PHA_A_CrUser, PHA_D_LastModDateTime, PHA_A_CrUser, 0,
+        TRO_E_Noseq, PHA_A_AssessmentType, PHA_D_Date, PHA_H_TimeEast, PHA_H_TimeLoc, PHA_H_TimeZulu, PHA_A_Location, ENU_E_Noseq_CompletedBy, PHA_T_HEENT, PHA_T_Neuro, PHA_T_Resp, PHA_T_Cardio, PHA_T_GI, PHA_T_GU, PHA_T_MSK, PHA_T_Derm, PHA_T_Psych, PHA_B_InFlightEvent_Medical, PHA_B_InFlightEvent_Technical);
+    SET PHA_E_Noseq = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE PHA_PHYSICALASSESSMENT_Update(IN PHA_E_Noseq INT, IN PHA_A_LastModUser CHAR(36), INOUT PHA_D_LastModDateTime DATETIME(3),
+    IN TRO_E_Noseq INT,
+    IN PHA_A_AssessmentType VARCHAR(4),
+    IN PHA_D_Date DATETIME(3),
+    IN PHA_H_TimeEast DATETIME(3),
+    IN PHA_H_TimeLoc DATETIME(3),
+    IN PHA_H_TimeZulu DATETIME(3),
+    IN PHA_A_Location VARCHAR(20),
+    IN ENU_E_Noseq_CompletedBy INT,
+    IN PHA_T_HEENT LONGTEXT,
+    IN PHA_T_Neuro LONGTEXT,
+    IN PHA_T_Resp LONGTEXT,
+    IN PHA_T_Cardio LONGTEXT,
+    IN PHA_T_GI LONGTEXT,
+    IN PHA_T_GU LONGTEXT,
+    IN PHA_T_MSK LONGTEXT,
+    IN PHA_T_Derm LONGTEXT,
+    IN PHA_T_Psych LONGTEXT,
+    IN PHA_B_InFlightEvent_Medical TINYINT(1),
+    IN PHA_B_InFlightEvent_Technical TINYINT(1))
+BEGIN
+    SET PHA_D_LastModDateTime = NOW(3);
+    UPDATE PHA_PHYSICALASSESSMENT t SET t.PHA_D_LastModDateTime = PHA_D_LastModDateTime, t.PHA_A_LastModUser = PHA_A_LastModUser,
+        t.TRO_E_Noseq = TRO_E_Noseq, t.PHA_A_AssessmentType = PHA_A_AssessmentType, t.PHA_D_Date = PHA_D_Date, t.PHA_H_TimeEast = PHA_H_TimeEast, t.PHA_H_TimeLoc = PHA_H_TimeLoc, t.PHA_H_TimeZulu = PHA_H_TimeZulu, t.PHA_A_Location = PHA_A_Location, t.ENU_E_Noseq_CompletedBy = ENU_E_Noseq_CompletedBy, t.PHA_T_HEENT = PHA_T_HEENT, t.PHA_T_Neuro = PHA_T_Neuro, t.PHA_T_Resp = PHA_T_Resp, t.PHA_T_Cardio = PHA_T_Cardio, t.PHA_T_GI = PHA_T_GI, t.PHA_T_GU = PHA_T_GU, t.PHA_T_MSK = PHA_T_MSK, t.PHA_T_Derm = PHA_T_Derm, t.PHA_T_Psych = PHA_T_Psych, t.PHA_B_InFlightEvent_Medical = PHA_B_InFlightEvent_Medical, t.PHA_B_InFlightEvent_Technical = PHA_B_InFlightEvent_Technical
+    WHERE t.PHA_E_Noseq = PHA_E_Noseq;
+END//
+
+CREATE PROCEDURE PHA_PHYSICALASSESSMENT_Delete(IN PHA_E_Noseq INT, IN PHA_A_DelUser CHAR(36), IN PHA_D_LastModDateTime DATETIME(3))
+BEGIN
+    UPDATE PHA_PHYSICALASSESSMENT t SET t.PHA_B_DeleteFlag = 1, t.PHA_A_DelUser = PHA_A_DelUser, t.PHA_D_DelDateTime = NOW(3)
+    WHERE t.PHA_E_Noseq = PHA_E_Noseq;
+END//
+DELIMITER ;
+
+-- VSI_VitalSign: the vital signs of an assessment
+CREATE TABLE VSI_VitalSign (
+    VSI_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    VSI_D_CrDateTime DATETIME(3) NULL,
+    VSI_A_CrUser CHAR(36) NULL,
+    VSI_D_LastModDateTime DATETIME(3) NULL,
+    VSI_A_LastModUser CHAR(36) NULL,
+    VSI_X_RecordLog LONGTEXT NULL,
+    VSI_D_DelDateTime DATETIME(3) NULL,
+    VSI_A_DelUser CHAR(36) NULL,
+    VSI_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
+    VSI_D_Date DATETIME(3) NULL,
+    VSI_H_TimeEast DATETIME(3) NULL,
+    VSI_H_TimeLocal DATETIME(3) NULL,
+    VSI_H_TimeZulu DATETIME(3) NULL,
+    VSI_A_BPSide VARCHAR(1) NULL,
+    VSI_E_BPSystolique INT NULL,
+    VSI_E_BPDiastolique INT NULL,
+    VSI_R_MAP FLOAT NULL,
+    VSI_E_HR INT NULL,
+    ENU_E_Noseq_Rhythm INT NULL,
+    VSI_E_RR INT NULL,
+    VSI_E_O2Sat INT NULL,
+    VSI_R_Temperature FLOAT NULL,
+    VSI_E_Altitude INT NULL,
+    ENU_E_Noseq_InFlightEventMed INT NULL,
+    ENU_E_Noseq_InFlightEventTec INT NULL,
+    VSI_T_Comments LONGTEXT NULL,
+    VSI_E_FIO2 INT NULL,
+    VSI_E_FIO2PerMin INT NULL,
+    VSI_E_ETCo2 INT NULL,
+    ENU_E_Noseq_Pressure INT NULL,
+    VSI_E_PressureValue INT NULL,
+    VSI_E_FHR INT NULL,
+    VSI_B_Movement TINYINT(1) NULL,
+    VSI_E_ContractionDuration INT NULL,
+    VSI_E_ContractionIntensity INT NULL,
+    PHA_E_Noseq INT NULL
+);
+
+DELIMITER //
+CREATE PROCEDURE VSI_VitalSign_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
+BEGIN
+    SET @sql = CONCAT('SELECT * FROM (SELECT * FROM VSI_VitalSign) t WHERE VSI_B_DeleteFlag = 0',
+        IF(WhereClause IS NULL OR WhereClause = '', '', CONCAT(' AND (', WhereClause, ')')));
+    PREPARE statement FROM @sql;
+    EXECUTE statement;
+    DEALLOCATE PREPARE statement;
+END//
+
+CREATE PROCEDURE VSI_VitalSign_Insert(IN VSI_A_CrUser CHAR(36), INOUT VSI_D_CrDateTime DATETIME(3), INOUT VSI_D_LastModDateTime DATETIME(3),
+    IN VSI_D_Date DATETIME(3),
+    IN VSI_H_TimeEast DATETIME(3),
+    IN VSI_H_TimeLocal DATETIME(3),
+    IN VSI_H_TimeZulu DATETIME(3),
+    IN VSI_A_BPSide VARCHAR(1),
+    IN VSI_E_BPSystolique INT,
+    IN VSI_E_BPDiastolique INT,
+    IN VSI_R_MAP FLOAT,
+    IN VSI_E_HR INT,
+    IN ENU_E_Noseq_Rhythm INT,
+    IN VSI_E_RR INT,
+    IN VSI_E_O2Sat INT,
+    IN VSI_R_Temperature FLOAT,
+    IN VSI_E_Altitude INT,
+    IN ENU_E_Noseq_InFlightEventMed INT,
+    IN ENU_E_Noseq_InFlightEventTec INT,
+    IN VSI_T_Comments LONGTEXT,
+    IN VSI_E_FIO2 INT,
+    IN VSI_E_FIO2PerMin INT,
+    IN VSI_E_ETCo2 INT,
+    IN ENU_E_Noseq_Pressure INT,
+    IN VSI_E_PressureValue INT,
+    IN VSI_E_FHR INT,
+    IN VSI_B_Movement TINYINT(1),
+    IN VSI_E_ContractionDuration INT,
+    IN VSI_E_ContractionIntensity INT,
+    IN PHA_E_Noseq INT,
+    INOUT VSI_E_Noseq INT)
+BEGIN
+    SET VSI_D_CrDateTime = NOW(3);
+    SET VSI_D_LastModDateTime = VSI_D_CrDateTime;
+    INSERT INTO VSI_VitalSign (VSI_D_CrDateTime, VSI_A_CrUser, VSI_D_LastModDateTime, VSI_A_LastModUser, VSI_B_DeleteFlag,
+        VSI_D_Date, VSI_H_TimeEast, VSI_H_TimeLocal, VSI_H_TimeZulu, VSI_A_BPSide, VSI_E_BPSystolique, VSI_E_BPDiastolique, VSI_R_MAP, VSI_E_HR, ENU_E_Noseq_Rhythm, VSI_E_RR, VSI_E_O2Sat, VSI_R_Temperature, VSI_E_Altitude, ENU_E_Noseq_InFlightEventMed, ENU_E_Noseq_InFlightEventTec, VSI_T_Comments, VSI_E_FIO2, VSI_E_FIO2PerMin, VSI_E_ETCo2, ENU_E_Noseq_Pressure, VSI_E_PressureValue, VSI_E_FHR, VSI_B_Movement, VSI_E_ContractionDuration, VSI_E_ContractionIntensity, PHA_E_Noseq)
+    VALUES (VSI_D_CrDateTime, VSI_A_CrUser, VSI_D_LastModDateTime, VSI_A_CrUser, 0,
+        VSI_D_Date, VSI_H_TimeEast, VSI_H_TimeLocal, VSI_H_TimeZulu, VSI_A_BPSide, VSI_E_BPSystolique, VSI_E_BPDiastolique, VSI_R_MAP, VSI_E_HR, ENU_E_Noseq_Rhythm, VSI_E_RR, VSI_E_O2Sat, VSI_R_Temperature, VSI_E_Altitude, ENU_E_Noseq_InFlightEventMed, ENU_E_Noseq_InFlightEventTec, VSI_T_Comments, VSI_E_FIO2, VSI_E_FIO2PerMin, VSI_E_ETCo2, ENU_E_Noseq_Pressure, VSI_E_PressureValue, VSI_E_FHR, VSI_B_Movement, VSI_E_ContractionDuration, VSI_E_ContractionIntensity, PHA_E_Noseq);
+    SET VSI_E_Noseq = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE VSI_VitalSign_Update(IN VSI_E_Noseq INT, IN VSI_A_LastModUser CHAR(36), INOUT VSI_D_LastModDateTime DATETIME(3),
+    IN VSI_D_Date DATETIME(3),
+    IN VSI_H_TimeEast DATETIME(3),
+    IN VSI_H_TimeLocal DATETIME(3),
+    IN VSI_H_TimeZulu DATETIME(3),
+    IN VSI_A_BPSide VARCHAR(1),
+    IN VSI_E_BPSystolique INT,
+    IN VSI_E_BPDiastolique INT,
+    IN VSI_R_MAP FLOAT,
+    IN VSI_E_HR INT,
+    IN ENU_E_Noseq_Rhythm INT,
+    IN VSI_E_RR INT,
+    IN VSI_E_O2Sat INT,
+    IN VSI_R_Temperature FLOAT,
+    IN VSI_E_Altitude INT,
+    IN ENU_E_Noseq_InFlightEventMed INT,
+    IN ENU_E_Noseq_InFlightEventTec INT,
+    IN VSI_T_Comments LONGTEXT,
+    IN VSI_E_FIO2 INT,
+    IN VSI_E_FIO2PerMin INT,
+    IN VSI_E_ETCo2 INT,
+    IN ENU_E_Noseq_Pressure INT,
+    IN VSI_E_PressureValue INT,
+    IN VSI_E_FHR INT,
+    IN VSI_B_Movement TINYINT(1),
+    IN VSI_E_ContractionDuration INT,
+    IN VSI_E_ContractionIntensity INT,
+    IN PHA_E_Noseq INT)
+BEGIN
+    SET VSI_D_LastModDateTime = NOW(3);
+    UPDATE VSI_VitalSign t SET t.VSI_D_LastModDateTime = VSI_D_LastModDateTime, t.VSI_A_LastModUser = VSI_A_LastModUser,
+        t.VSI_D_Date = VSI_D_Date, t.VSI_H_TimeEast = VSI_H_TimeEast, t.VSI_H_TimeLocal = VSI_H_TimeLocal, t.VSI_H_TimeZulu = VSI_H_TimeZulu, t.VSI_A_BPSide = VSI_A_BPSide, t.VSI_E_BPSystolique = VSI_E_BPSystolique, t.VSI_E_BPDiastolique = VSI_E_BPDiastolique, t.VSI_R_MAP = VSI_R_MAP, t.VSI_E_HR = VSI_E_HR, t.ENU_E_Noseq_Rhythm = ENU_E_Noseq_Rhythm, t.VSI_E_RR = VSI_E_RR, t.VSI_E_O2Sat = VSI_E_O2Sat, t.VSI_R_Temperature = VSI_R_Temperature, t.VSI_E_Altitude = VSI_E_Altitude, t.ENU_E_Noseq_InFlightEventMed = ENU_E_Noseq_InFlightEventMed, t.ENU_E_Noseq_InFlightEventTec = ENU_E_Noseq_InFlightEventTec, t.VSI_T_Comments = VSI_T_Comments, t.VSI_E_FIO2 = VSI_E_FIO2, t.VSI_E_FIO2PerMin = VSI_E_FIO2PerMin, t.VSI_E_ETCo2 = VSI_E_ETCo2, t.ENU_E_Noseq_Pressure = ENU_E_Noseq_Pressure, t.VSI_E_PressureValue = VSI_E_PressureValue, t.VSI_E_FHR = VSI_E_FHR, t.VSI_B_Movement = VSI_B_Movement, t.VSI_E_ContractionDuration = VSI_E_ContractionDuration, t.VSI_E_ContractionIntensity = VSI_E_ContractionIntensity, t.PHA_E_Noseq = PHA_E_Noseq
+    WHERE t.VSI_E_Noseq = VSI_E_Noseq;
+END//
+
+CREATE PROCEDURE VSI_VitalSign_Delete(IN VSI_E_Noseq INT, IN VSI_A_DelUser CHAR(36), IN VSI_D_LastModDateTime DATETIME(3))
+BEGIN
+    UPDATE VSI_VitalSign t SET t.VSI_B_DeleteFlag = 1, t.VSI_A_DelUser = VSI_A_DelUser, t.VSI_D_DelDateTime = NOW(3)
+    WHERE t.VSI_E_Noseq = VSI_E_Noseq;
+END//
+DELIMITER ;
+
+-- INO_INTAKEOUTPUT: the intakes and outputs of an assessment
+CREATE TABLE INO_INTAKEOUTPUT (
+    INO_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    INO_D_CrDateTime DATETIME(3) NULL,
+    INO_A_CrUser CHAR(36) NULL,
+    INO_D_LastModDateTime DATETIME(3) NULL,
+    INO_A_LastModUser CHAR(36) NULL,
+    INO_X_RecordLog LONGTEXT NULL,
+    INO_D_DelDateTime DATETIME(3) NULL,
+    INO_A_DelUser CHAR(36) NULL,
+    INO_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
+    INO_D_Date DATETIME(3) NULL,
+    INO_H_TimeEast DATETIME(3) NULL,
+    INO_H_TimeLocal DATETIME(3) NULL,
+    INO_H_TimeZulu DATETIME(3) NULL,
+    INO_R_IntakePOQty FLOAT NULL,
+    INO_R_IntakeIVQty FLOAT NULL,
+    INO_R_IntakeNGQty FLOAT NULL,
+    INO_R_OutputUrineQty FLOAT NULL,
+    INO_R_OutputEmesisQty FLOAT NULL,
+    INO_R_OutputStoolQty FLOAT NULL,
+    INO_R_OutputBloodQty FLOAT NULL,
+    PHA_E_Noseq INT NULL,
+    INO_T_Other LONGTEXT NULL
+);
+
+DELIMITER //
+CREATE PROCEDURE INO_INTAKEOUTPUT_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
+BEGIN
+    SET @sql = CONCAT('SELECT * FROM (SELECT * FROM INO_INTAKEOUTPUT) t WHERE INO_B_DeleteFlag = 0',
+        IF(WhereClause IS NULL OR WhereClause = '', '', CONCAT(' AND (', WhereClause, ')')));
+    PREPARE statement FROM @sql;
+    EXECUTE statement;
+    DEALLOCATE PREPARE statement;
+END//
+
+CREATE PROCEDURE INO_INTAKEOUTPUT_Insert(IN INO_A_CrUser CHAR(36), INOUT INO_D_CrDateTime DATETIME(3), INOUT INO_D_LastModDateTime DATETIME(3),
+    IN INO_D_Date DATETIME(3),
+    IN INO_H_TimeEast DATETIME(3),
+    IN INO_H_TimeLocal DATETIME(3),
+    IN INO_H_TimeZulu DATETIME(3),
+    IN INO_R_IntakePOQty FLOAT,
+    IN INO_R_IntakeIVQty FLOAT,
+    IN INO_R_IntakeNGQty FLOAT,
+    IN INO_R_OutputUrineQty FLOAT,
+    IN INO_R_OutputEmesisQty FLOAT,
+    IN INO_R_OutputStoolQty FLOAT,
+    IN INO_R_OutputBloodQty FLOAT,
+    IN PHA_E_Noseq INT,
+    IN INO_T_Other LONGTEXT,
+    INOUT INO_E_Noseq INT)
+BEGIN
+    SET INO_D_CrDateTime = NOW(3);
+    SET INO_D_LastModDateTime = INO_D_CrDateTime;
+    INSERT INTO INO_INTAKEOUTPUT (INO_D_CrDateTime, INO_A_CrUser, INO_D_LastModDateTime, INO_A_LastModUser, INO_B_DeleteFlag,
+        INO_D_Date, INO_H_TimeEast, INO_H_TimeLocal, INO_H_TimeZulu, INO_R_IntakePOQty, INO_R_IntakeIVQty, INO_R_IntakeNGQty, INO_R_OutputUrineQty, INO_R_OutputEmesisQty, INO_R_OutputStoolQty, INO_R_OutputBloodQty, PHA_E_Noseq, INO_T_Other)
+    VALUES (INO_D_CrDateTime, INO_A_CrUser, INO_D_LastModDateTime, INO_A_CrUser, 0,
+        INO_D_Date, INO_H_TimeEast, INO_H_TimeLocal, INO_H_TimeZulu, INO_R_IntakePOQty, INO_R_IntakeIVQty, INO_R_IntakeNGQty, INO_R_OutputUrineQty, INO_R_OutputEmesisQty, INO_R_OutputStoolQty, INO_R_OutputBloodQty, PHA_E_Noseq, INO_T_Other);
+    SET INO_E_Noseq = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE INO_INTAKEOUTPUT_Update(IN INO_E_Noseq INT, IN INO_A_LastModUser CHAR(36), INOUT INO_D_LastModDateTime DATETIME(3),
+    IN INO_D_Date DATETIME(3),
+    IN INO_H_TimeEast DATETIME(3),
+    IN INO_H_TimeLocal DATETIME(3),
+    IN INO_H_TimeZulu DATETIME(3),
+    IN INO_R_IntakePOQty FLOAT,
+    IN INO_R_IntakeIVQty FLOAT,
+    IN INO_R_IntakeNGQty FLOAT,
+    IN INO_R_OutputUrineQty FLOAT,
+    IN INO_R_OutputEmesisQty FLOAT,
+    IN INO_R_OutputStoolQty FLOAT,
+    IN INO_R_OutputBloodQty FLOAT,
+    IN PHA_E_Noseq INT,
+    IN INO_T_Other LONGTEXT)
+BEGIN
+    SET INO_D_LastModDateTime = NOW(3);
+    UPDATE INO_INTAKEOUTPUT t SET t.INO_D_LastModDateTime = INO_D_LastModDateTime, t.INO_A_LastModUser = INO_A_LastModUser,
+        t.INO_D_Date = INO_D_Date, t.INO_H_TimeEast = INO_H_TimeEast, t.INO_H_TimeLocal = INO_H_TimeLocal, t.INO_H_TimeZulu = INO_H_TimeZulu, t.INO_R_IntakePOQty = INO_R_IntakePOQty, t.INO_R_IntakeIVQty = INO_R_IntakeIVQty, t.INO_R_IntakeNGQty = INO_R_IntakeNGQty, t.INO_R_OutputUrineQty = INO_R_OutputUrineQty, t.INO_R_OutputEmesisQty = INO_R_OutputEmesisQty, t.INO_R_OutputStoolQty = INO_R_OutputStoolQty, t.INO_R_OutputBloodQty = INO_R_OutputBloodQty, t.PHA_E_Noseq = PHA_E_Noseq, t.INO_T_Other = INO_T_Other
+    WHERE t.INO_E_Noseq = INO_E_Noseq;
+END//
+
+CREATE PROCEDURE INO_INTAKEOUTPUT_Delete(IN INO_E_Noseq INT, IN INO_A_DelUser CHAR(36), IN INO_D_LastModDateTime DATETIME(3))
+BEGIN
+    UPDATE INO_INTAKEOUTPUT t SET t.INO_B_DeleteFlag = 1, t.INO_A_DelUser = INO_A_DelUser, t.INO_D_DelDateTime = NOW(3)
+    WHERE t.INO_E_Noseq = INO_E_Noseq;
+END//
+DELIMITER ;
+
+-- VFS_VENTILATORFLOWSHEET: the ventilator flow sheet of an assessment
+CREATE TABLE VFS_VENTILATORFLOWSHEET (
+    VFS_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    VFS_D_CrDateTime DATETIME(3) NULL,
+    VFS_A_CrUser CHAR(36) NULL,
+    VFS_D_LastModDateTime DATETIME(3) NULL,
+    VFS_A_LastModUser CHAR(36) NULL,
+    VFS_X_RecordLog LONGTEXT NULL,
+    VFS_D_DelDateTime DATETIME(3) NULL,
+    VFS_A_DelUser CHAR(36) NULL,
+    VFS_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
+    VFS_D_Date DATETIME(3) NULL,
+    VFS_H_TimeEast DATETIME(3) NULL,
+    VFS_H_TimeLocal DATETIME(3) NULL,
+    VFS_H_TimeZulu DATETIME(3) NULL,
+    ENU_E_Noseq_Mode INT NULL,
+    VFS_A_Rate VARCHAR(20) NULL,
+    VFS_A_TidalVolume VARCHAR(20) NULL,
+    VFS_A_PEEP VARCHAR(20) NULL,
+    VFS_A_FiO2 VARCHAR(20) NULL,
+    VFS_A_PAP VARCHAR(20) NULL,
+    VFS_A_IE VARCHAR(20) NULL,
+    VFS_T_Comments LONGTEXT NULL,
+    VFS_R_ETCO2 FLOAT NULL,
+    VFS_R_O2SAT FLOAT NULL,
+    PHA_E_Noseq INT NULL
+);
+
+DELIMITER //
+CREATE PROCEDURE VFS_VENTILATORFLOWSHEET_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
+BEGIN
+    SET @sql = CONCAT('SELECT * FROM (SELECT * FROM VFS_VENTILATORFLOWSHEET) t WHERE VFS_B_DeleteFlag = 0',
+        IF(WhereClause IS NULL OR WhereClause = '', '', CONCAT(' AND (', WhereClause, ')')));
+    PREPARE statement FROM @sql;
+    EXECUTE statement;
+    DEALLOCATE PREPARE statement;
+END//
+
+CREATE PROCEDURE VFS_VENTILATORFLOWSHEET_Insert(IN VFS_A_CrUser CHAR(36), INOUT VFS_D_CrDateTime DATETIME(3), INOUT VFS_D_LastModDateTime DATETIME(3),
+    IN VFS_D_Date DATETIME(3),
+    IN VFS_H_TimeEast DATETIME(3),
+    IN VFS_H_TimeLocal DATETIME(3),
+    IN VFS_H_TimeZulu DATETIME(3),
+    IN ENU_E_Noseq_Mode INT,
+    IN VFS_A_Rate VARCHAR(20),
+    IN VFS_A_TidalVolume VARCHAR(20),
+    IN VFS_A_PEEP VARCHAR(20),
+    IN VFS_A_FiO2 VARCHAR(20),
+    IN VFS_A_PAP VARCHAR(20),
+    IN VFS_A_IE VARCHAR(20),
+    IN VFS_T_Comments LONGTEXT,
+    IN VFS_R_ETCO2 FLOAT,
+    IN VFS_R_O2SAT FLOAT,
+    IN PHA_E_Noseq INT,
+    INOUT VFS_E_Noseq INT)
+BEGIN
+    SET VFS_D_CrDateTime = NOW(3);
+    SET VFS_D_LastModDateTime = VFS_D_CrDateTime;
+    INSERT INTO VFS_VENTILATORFLOWSHEET (VFS_D_CrDateTime, VFS_A_CrUser, VFS_D_LastModDateTime, VFS_A_LastModUser, VFS_B_DeleteFlag,
+        VFS_D_Date, VFS_H_TimeEast, VFS_H_TimeLocal, VFS_H_TimeZulu, ENU_E_Noseq_Mode, VFS_A_Rate, VFS_A_TidalVolume, VFS_A_PEEP, VFS_A_FiO2, VFS_A_PAP, VFS_A_IE, VFS_T_Comments, VFS_R_ETCO2, VFS_R_O2SAT, PHA_E_Noseq)
+    VALUES (VFS_D_CrDateTime, VFS_A_CrUser, VFS_D_LastModDateTime, VFS_A_CrUser, 0,
+        VFS_D_Date, VFS_H_TimeEast, VFS_H_TimeLocal, VFS_H_TimeZulu, ENU_E_Noseq_Mode, VFS_A_Rate, VFS_A_TidalVolume, VFS_A_PEEP, VFS_A_FiO2, VFS_A_PAP, VFS_A_IE, VFS_T_Comments, VFS_R_ETCO2, VFS_R_O2SAT, PHA_E_Noseq);
+    SET VFS_E_Noseq = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE VFS_VENTILATORFLOWSHEET_Update(IN VFS_E_Noseq INT, IN VFS_A_LastModUser CHAR(36), INOUT VFS_D_LastModDateTime DATETIME(3),
+    IN VFS_D_Date DATETIME(3),
+    IN VFS_H_TimeEast DATETIME(3),
+    IN VFS_H_TimeLocal DATETIME(3),
+    IN VFS_H_TimeZulu DATETIME(3),
+    IN ENU_E_Noseq_Mode INT,
+    IN VFS_A_Rate VARCHAR(20),
+    IN VFS_A_TidalVolume VARCHAR(20),
+    IN VFS_A_PEEP VARCHAR(20),
+    IN VFS_A_FiO2 VARCHAR(20),
+    IN VFS_A_PAP VARCHAR(20),
+    IN VFS_A_IE VARCHAR(20),
+    IN VFS_T_Comments LONGTEXT,
+    IN VFS_R_ETCO2 FLOAT,
+    IN VFS_R_O2SAT FLOAT,
+    IN PHA_E_Noseq INT)
+BEGIN
+    SET VFS_D_LastModDateTime = NOW(3);
+    UPDATE VFS_VENTILATORFLOWSHEET t SET t.VFS_D_LastModDateTime = VFS_D_LastModDateTime, t.VFS_A_LastModUser = VFS_A_LastModUser,
+        t.VFS_D_Date = VFS_D_Date, t.VFS_H_TimeEast = VFS_H_TimeEast, t.VFS_H_TimeLocal = VFS_H_TimeLocal, t.VFS_H_TimeZulu = VFS_H_TimeZulu, t.ENU_E_Noseq_Mode = ENU_E_Noseq_Mode, t.VFS_A_Rate = VFS_A_Rate, t.VFS_A_TidalVolume = VFS_A_TidalVolume, t.VFS_A_PEEP = VFS_A_PEEP, t.VFS_A_FiO2 = VFS_A_FiO2, t.VFS_A_PAP = VFS_A_PAP, t.VFS_A_IE = VFS_A_IE, t.VFS_T_Comments = VFS_T_Comments, t.VFS_R_ETCO2 = VFS_R_ETCO2, t.VFS_R_O2SAT = VFS_R_O2SAT, t.PHA_E_Noseq = PHA_E_Noseq
+    WHERE t.VFS_E_Noseq = VFS_E_Noseq;
+END//
+
+CREATE PROCEDURE VFS_VENTILATORFLOWSHEET_Delete(IN VFS_E_Noseq INT, IN VFS_A_DelUser CHAR(36), IN VFS_D_LastModDateTime DATETIME(3))
+BEGIN
+    UPDATE VFS_VENTILATORFLOWSHEET t SET t.VFS_B_DeleteFlag = 1, t.VFS_A_DelUser = VFS_A_DelUser, t.VFS_D_DelDateTime = NOW(3)
+    WHERE t.VFS_E_Noseq = VFS_E_Noseq;
+END//
+DELIMITER ;
+
+-- MED_MEDICATION: the medications of a transport (TRO_E_Noseq), of an assessment among others. DRU_A_DrugName of the DataTable is not stored: _Select joins it in from DRU_Drugs
+CREATE TABLE MED_MEDICATION (
+    MED_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    MED_D_CrDateTime DATETIME(3) NULL,
+    MED_A_CrUser CHAR(36) NULL,
+    MED_D_LastModDateTime DATETIME(3) NULL,
+    MED_A_LastModUser CHAR(36) NULL,
+    MED_X_RecordLog LONGTEXT NULL,
+    MED_D_DelDateTime DATETIME(3) NULL,
+    MED_A_DelUser CHAR(36) NULL,
+    MED_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
+    TRO_E_Noseq INT NULL,
+    MED_A_Type VARCHAR(255) NULL,
+    MED_A_Route VARCHAR(255) NULL,
+    MED_A_Dose VARCHAR(255) NULL,
+    MED_A_Timing VARCHAR(255) NULL,
+    CAF_E_Noseq INT NULL,
+    OBT_E_Noseq INT NULL,
+    DRU_E_Noseq INT NULL,
+    PHA_E_Noseq INT NULL,
+    MED_T_Other LONGTEXT NULL,
+    MED_D_TimeLastAdministered DATETIME(3) NULL,
+    MED_A_Frequency VARCHAR(255) NULL
+);
+
+DELIMITER //
+CREATE PROCEDURE MED_MEDICATION_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
+BEGIN
+    SET @sql = CONCAT('SELECT * FROM (SELECT m.*, d.DRU_A_DrugName FROM MED_MEDICATION m LEFT JOIN DRU_Drugs d ON d.DRU_E_Noseq = m.DRU_E_Noseq) t WHERE MED_B_DeleteFlag = 0',
+        IF(WhereClause IS NULL OR WhereClause = '', '', CONCAT(' AND (', WhereClause, ')')));
+    PREPARE statement FROM @sql;
+    EXECUTE statement;
+    DEALLOCATE PREPARE statement;
+END//
+
+CREATE PROCEDURE MED_MEDICATION_Insert(IN MED_A_CrUser CHAR(36), INOUT MED_D_CrDateTime DATETIME(3), INOUT MED_D_LastModDateTime DATETIME(3),
+    IN TRO_E_Noseq INT,
+    IN MED_A_Type VARCHAR(255),
+    IN MED_A_Route VARCHAR(255),
+    IN MED_A_Dose VARCHAR(255),
+    IN MED_A_Timing VARCHAR(255),
+    IN CAF_E_Noseq INT,
+    IN OBT_E_Noseq INT,
+    IN DRU_E_Noseq INT,
+    IN PHA_E_Noseq INT,
+    IN MED_T_Other LONGTEXT,
+    IN MED_D_TimeLastAdministered DATETIME(3),
+    IN MED_A_Frequency VARCHAR(255),
+    INOUT MED_E_Noseq INT)
+BEGIN
+    SET MED_D_CrDateTime = NOW(3);
+    SET MED_D_LastModDateTime = MED_D_CrDateTime;
+    INSERT INTO MED_MEDICATION (MED_D_CrDateTime, MED_A_CrUser, MED_D_LastModDateTime, MED_A_LastModUser, MED_B_DeleteFlag,
+        TRO_E_Noseq, MED_A_Type, MED_A_Route, MED_A_Dose, MED_A_Timing, CAF_E_Noseq, OBT_E_Noseq, DRU_E_Noseq, PHA_E_Noseq, MED_T_Other, MED_D_TimeLastAdministered, MED_A_Frequency)
+    VALUES (MED_D_CrDateTime, MED_A_CrUser, MED_D_LastModDateTime, MED_A_CrUser, 0,
+        TRO_E_Noseq, MED_A_Type, MED_A_Route, MED_A_Dose, MED_A_Timing, CAF_E_Noseq, OBT_E_Noseq, DRU_E_Noseq, PHA_E_Noseq, MED_T_Other, MED_D_TimeLastAdministered, MED_A_Frequency);
+    SET MED_E_Noseq = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE MED_MEDICATION_Update(IN MED_E_Noseq INT, IN MED_A_LastModUser CHAR(36), INOUT MED_D_LastModDateTime DATETIME(3),
+    IN TRO_E_Noseq INT,
+    IN MED_A_Type VARCHAR(255),
+    IN MED_A_Route VARCHAR(255),
+    IN MED_A_Dose VARCHAR(255),
+    IN MED_A_Timing VARCHAR(255),
+    IN CAF_E_Noseq INT,
+    IN OBT_E_Noseq INT,
+    IN DRU_E_Noseq INT,
+    IN PHA_E_Noseq INT,
+    IN MED_T_Other LONGTEXT,
+    IN MED_D_TimeLastAdministered DATETIME(3),
+    IN MED_A_Frequency VARCHAR(255))
+BEGIN
+    SET MED_D_LastModDateTime = NOW(3);
+    UPDATE MED_MEDICATION t SET t.MED_D_LastModDateTime = MED_D_LastModDateTime, t.MED_A_LastModUser = MED_A_LastModUser,
+        t.TRO_E_Noseq = TRO_E_Noseq, t.MED_A_Type = MED_A_Type, t.MED_A_Route = MED_A_Route, t.MED_A_Dose = MED_A_Dose, t.MED_A_Timing = MED_A_Timing, t.CAF_E_Noseq = CAF_E_Noseq, t.OBT_E_Noseq = OBT_E_Noseq, t.DRU_E_Noseq = DRU_E_Noseq, t.PHA_E_Noseq = PHA_E_Noseq, t.MED_T_Other = MED_T_Other, t.MED_D_TimeLastAdministered = MED_D_TimeLastAdministered, t.MED_A_Frequency = MED_A_Frequency
+    WHERE t.MED_E_Noseq = MED_E_Noseq;
+END//
+
+CREATE PROCEDURE MED_MEDICATION_Delete(IN MED_E_Noseq INT, IN MED_A_DelUser CHAR(36), IN MED_D_LastModDateTime DATETIME(3))
+BEGIN
+    UPDATE MED_MEDICATION t SET t.MED_B_DeleteFlag = 1, t.MED_A_DelUser = MED_A_DelUser, t.MED_D_DelDateTime = NOW(3)
+    WHERE t.MED_E_Noseq = MED_E_Noseq;
+END//
+DELIMITER ;
+
+-- OVE_OBSTETRICALVAGINALEXAM: the obstetrical vaginal exams of an assessment
+CREATE TABLE OVE_OBSTETRICALVAGINALEXAM (
+    OVE_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    OVE_D_CrDateTime DATETIME(3) NULL,
+    OVE_A_CrUser CHAR(36) NULL,
+    OVE_D_LastModDateTime DATETIME(3) NULL,
+    OVE_A_LastModUser CHAR(36) NULL,
+    OVE_X_RecordLog LONGTEXT NULL,
+    OVE_D_DelDateTime DATETIME(3) NULL,
+    OVE_A_DelUser CHAR(36) NULL,
+    OVE_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
+    OVE_E_GravidUterusDist INT NULL,
+    OVE_B_FetalMovements TINYINT(1) NULL,
+    OVE_A_PrematureContrFreq VARCHAR(20) NULL,
+    OVE_E_Dilatation INT NULL,
+    OVE_E_EffacementPerc INT NULL,
+    OVE_E_Staging INT NULL,
+    PHA_E_Noseq INT NULL
+);
+
+DELIMITER //
+CREATE PROCEDURE OVE_OBSTETRICALVAGINALEXAM_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
+BEGIN
+    SET @sql = CONCAT('SELECT * FROM (SELECT * FROM OVE_OBSTETRICALVAGINALEXAM) t WHERE OVE_B_DeleteFlag = 0',
+        IF(WhereClause IS NULL OR WhereClause = '', '', CONCAT(' AND (', WhereClause, ')')));
+    PREPARE statement FROM @sql;
+    EXECUTE statement;
+    DEALLOCATE PREPARE statement;
+END//
+
+CREATE PROCEDURE OVE_OBSTETRICALVAGINALEXAM_Insert(IN OVE_A_CrUser CHAR(36), INOUT OVE_D_CrDateTime DATETIME(3), INOUT OVE_D_LastModDateTime DATETIME(3),
+    IN OVE_E_GravidUterusDist INT,
+    IN OVE_B_FetalMovements TINYINT(1),
+    IN OVE_A_PrematureContrFreq VARCHAR(20),
+    IN OVE_E_Dilatation INT,
+    IN OVE_E_EffacementPerc INT,
+    IN OVE_E_Staging INT,
+    IN PHA_E_Noseq INT,
+    INOUT OVE_E_Noseq INT)
+BEGIN
+    SET OVE_D_CrDateTime = NOW(3);
+    SET OVE_D_LastModDateTime = OVE_D_CrDateTime;
+    INSERT INTO OVE_OBSTETRICALVAGINALEXAM (OVE_D_CrDateTime, OVE_A_CrUser, OVE_D_LastModDateTime, OVE_A_LastModUser, OVE_B_DeleteFlag,
+        OVE_E_GravidUterusDist, OVE_B_FetalMovements, OVE_A_PrematureContrFreq, OVE_E_Dilatation, OVE_E_EffacementPerc, OVE_E_Staging, PHA_E_Noseq)
+    VALUES (OVE_D_CrDateTime, OVE_A_CrUser, OVE_D_LastModDateTime, OVE_A_CrUser, 0,
+        OVE_E_GravidUterusDist, OVE_B_FetalMovements, OVE_A_PrematureContrFreq, OVE_E_Dilatation, OVE_E_EffacementPerc, OVE_E_Staging, PHA_E_Noseq);
+    SET OVE_E_Noseq = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE OVE_OBSTETRICALVAGINALEXAM_Update(IN OVE_E_Noseq INT, IN OVE_A_LastModUser CHAR(36), INOUT OVE_D_LastModDateTime DATETIME(3),
+    IN OVE_E_GravidUterusDist INT,
+    IN OVE_B_FetalMovements TINYINT(1),
+    IN OVE_A_PrematureContrFreq VARCHAR(20),
+    IN OVE_E_Dilatation INT,
+    IN OVE_E_EffacementPerc INT,
+    IN OVE_E_Staging INT,
+    IN PHA_E_Noseq INT)
+BEGIN
+    SET OVE_D_LastModDateTime = NOW(3);
+    UPDATE OVE_OBSTETRICALVAGINALEXAM t SET t.OVE_D_LastModDateTime = OVE_D_LastModDateTime, t.OVE_A_LastModUser = OVE_A_LastModUser,
+        t.OVE_E_GravidUterusDist = OVE_E_GravidUterusDist, t.OVE_B_FetalMovements = OVE_B_FetalMovements, t.OVE_A_PrematureContrFreq = OVE_A_PrematureContrFreq, t.OVE_E_Dilatation = OVE_E_Dilatation, t.OVE_E_EffacementPerc = OVE_E_EffacementPerc, t.OVE_E_Staging = OVE_E_Staging, t.PHA_E_Noseq = PHA_E_Noseq
+    WHERE t.OVE_E_Noseq = OVE_E_Noseq;
+END//
+
+CREATE PROCEDURE OVE_OBSTETRICALVAGINALEXAM_Delete(IN OVE_E_Noseq INT, IN OVE_A_DelUser CHAR(36), IN OVE_D_LastModDateTime DATETIME(3))
+BEGIN
+    UPDATE OVE_OBSTETRICALVAGINALEXAM t SET t.OVE_B_DeleteFlag = 1, t.OVE_A_DelUser = OVE_A_DelUser, t.OVE_D_DelDateTime = NOW(3)
+    WHERE t.OVE_E_Noseq = OVE_E_Noseq;
+END//
+DELIMITER ;
+
+-- IMG_IMAGING: the imaging of an assessment
+CREATE TABLE IMG_IMAGING (
+    IMG_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    IMG_D_CrDateTime DATETIME(3) NULL,
+    IMG_A_CrUser CHAR(36) NULL,
+    IMG_D_LastModDateTime DATETIME(3) NULL,
+    IMG_A_LastModUser CHAR(36) NULL,
+    IMG_X_RecordLog LONGTEXT NULL,
+    IMG_D_DelDateTime DATETIME(3) NULL,
+    IMG_A_DelUser CHAR(36) NULL,
+    IMG_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
+    IMG_B_Xray TINYINT(1) NULL,
+    IMG_T_Xray LONGTEXT NULL,
+    IMG_B_CT TINYINT(1) NULL,
+    IMG_T_CT LONGTEXT NULL,
+    IMG_B_MRI TINYINT(1) NULL,
+    IMG_T_MRI LONGTEXT NULL,
+    IMG_B_US TINYINT(1) NULL,
+    IMG_T_US LONGTEXT NULL,
+    IMG_B_Other TINYINT(1) NULL,
+    IMG_T_Other LONGTEXT NULL,
+    PHA_E_Noseq INT NULL
+);
+
+DELIMITER //
+CREATE PROCEDURE IMG_IMAGING_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
+BEGIN
+    SET @sql = CONCAT('SELECT * FROM (SELECT * FROM IMG_IMAGING) t WHERE IMG_B_DeleteFlag = 0',
+        IF(WhereClause IS NULL OR WhereClause = '', '', CONCAT(' AND (', WhereClause, ')')));
+    PREPARE statement FROM @sql;
+    EXECUTE statement;
+    DEALLOCATE PREPARE statement;
+END//
+
+CREATE PROCEDURE IMG_IMAGING_Insert(IN IMG_A_CrUser CHAR(36), INOUT IMG_D_CrDateTime DATETIME(3), INOUT IMG_D_LastModDateTime DATETIME(3),
+    IN IMG_B_Xray TINYINT(1),
+    IN IMG_T_Xray LONGTEXT,
+    IN IMG_B_CT TINYINT(1),
+    IN IMG_T_CT LONGTEXT,
+    IN IMG_B_MRI TINYINT(1),
+    IN IMG_T_MRI LONGTEXT,
+    IN IMG_B_US TINYINT(1),
+    IN IMG_T_US LONGTEXT,
+    IN IMG_B_Other TINYINT(1),
+    IN IMG_T_Other LONGTEXT,
+    IN PHA_E_Noseq INT,
+    INOUT IMG_E_Noseq INT)
+BEGIN
+    SET IMG_D_CrDateTime = NOW(3);
+    SET IMG_D_LastModDateTime = IMG_D_CrDateTime;
+    INSERT INTO IMG_IMAGING (IMG_D_CrDateTime, IMG_A_CrUser, IMG_D_LastModDateTime, IMG_A_LastModUser, IMG_B_DeleteFlag,
+        IMG_B_Xray, IMG_T_Xray, IMG_B_CT, IMG_T_CT, IMG_B_MRI, IMG_T_MRI, IMG_B_US, IMG_T_US, IMG_B_Other, IMG_T_Other, PHA_E_Noseq)
+    VALUES (IMG_D_CrDateTime, IMG_A_CrUser, IMG_D_LastModDateTime, IMG_A_CrUser, 0,
+        IMG_B_Xray, IMG_T_Xray, IMG_B_CT, IMG_T_CT, IMG_B_MRI, IMG_T_MRI, IMG_B_US, IMG_T_US, IMG_B_Other, IMG_T_Other, PHA_E_Noseq);
+    SET IMG_E_Noseq = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE IMG_IMAGING_Update(IN IMG_E_Noseq INT, IN IMG_A_LastModUser CHAR(36), INOUT IMG_D_LastModDateTime DATETIME(3),
+    IN IMG_B_Xray TINYINT(1),
+    IN IMG_T_Xray LONGTEXT,
+    IN IMG_B_CT TINYINT(1),
+    IN IMG_T_CT LONGTEXT,
+    IN IMG_B_MRI TINYINT(1),
+    IN IMG_T_MRI LONGTEXT,
+    IN IMG_B_US TINYINT(1),
+    IN IMG_T_US LONGTEXT,
+    IN IMG_B_Other TINYINT(1),
+    IN IMG_T_Other LONGTEXT,
+    IN PHA_E_Noseq INT)
+BEGIN
+    SET IMG_D_LastModDateTime = NOW(3);
+    UPDATE IMG_IMAGING t SET t.IMG_D_LastModDateTime = IMG_D_LastModDateTime, t.IMG_A_LastModUser = IMG_A_LastModUser,
+        t.IMG_B_Xray = IMG_B_Xray, t.IMG_T_Xray = IMG_T_Xray, t.IMG_B_CT = IMG_B_CT, t.IMG_T_CT = IMG_T_CT, t.IMG_B_MRI = IMG_B_MRI, t.IMG_T_MRI = IMG_T_MRI, t.IMG_B_US = IMG_B_US, t.IMG_T_US = IMG_T_US, t.IMG_B_Other = IMG_B_Other, t.IMG_T_Other = IMG_T_Other, t.PHA_E_Noseq = PHA_E_Noseq
+    WHERE t.IMG_E_Noseq = IMG_E_Noseq;
+END//
+
+CREATE PROCEDURE IMG_IMAGING_Delete(IN IMG_E_Noseq INT, IN IMG_A_DelUser CHAR(36), IN IMG_D_LastModDateTime DATETIME(3))
+BEGIN
+    UPDATE IMG_IMAGING t SET t.IMG_B_DeleteFlag = 1, t.IMG_A_DelUser = IMG_A_DelUser, t.IMG_D_DelDateTime = NOW(3)
+    WHERE t.IMG_E_Noseq = IMG_E_Noseq;
+END//
+DELIMITER ;
+
+-- PAO_PHYSICALASSESSMENTOTHER: the other findings of an assessment (GCS, pupils, strength, pulses)
+CREATE TABLE PAO_PHYSICALASSESSMENTOTHER (
+    PAO_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    PAO_D_CrDateTime DATETIME(3) NULL,
+    PAO_A_CrUser CHAR(36) NULL,
+    PAO_D_LastModDateTime DATETIME(3) NULL,
+    PAO_A_LastModUser CHAR(36) NULL,
+    PAO_X_RecordLog LONGTEXT NULL,
+    PAO_D_DelDateTime DATETIME(3) NULL,
+    PAO_A_DelUser CHAR(36) NULL,
+    PAO_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
+    PAO_D_Date DATETIME(3) NULL,
+    PAO_H_TimeEast DATETIME(3) NULL,
+    PAO_H_TimeLocal DATETIME(3) NULL,
+    PAO_H_TimeZulu DATETIME(3) NULL,
+    ENU_E_Noseq_GCS_E INT NULL,
+    ENU_E_Noseq_GCS_V INT NULL,
+    ENU_E_Noseq_GCS_M INT NULL,
+    PAO_R_GCS_Score FLOAT NULL,
+    PHA_E_Noseq INT NULL,
+    PAO_R_Pupils_Size_L FLOAT NULL,
+    ENU_E_Noseq_Pupils_Reaction_L INT NULL,
+    PAO_R_Pupils_Size_R FLOAT NULL,
+    ENU_E_Noseq_Pupils_Reaction_R INT NULL,
+    ENU_E_Noseq_Grasp_L INT NULL,
+    ENU_E_Noseq_Grasp_R INT NULL,
+    ENU_E_Noseq_Leg_Strength_L INT NULL,
+    ENU_E_Noseq_Leg_Strength_R INT NULL,
+    ENU_E_Noseq_Pulses_DorsalisPedis_L INT NULL,
+    ENU_E_Noseq_Pulses_DorsalisPedis_R INT NULL,
+    ENU_E_Noseq_Pulses_PosteriorTibulalis_L INT NULL,
+    ENU_E_Noseq_Pulses_PosteriorTibulalis_R INT NULL,
+    ENU_E_Noseq_Pulses_CapRefill_L INT NULL,
+    ENU_E_Noseq_Pulses_CapRefill_R INT NULL
+);
+
+DELIMITER //
+CREATE PROCEDURE PAO_PHYSICALASSESSMENTOTHER_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
+BEGIN
+    SET @sql = CONCAT('SELECT * FROM (SELECT * FROM PAO_PHYSICALASSESSMENTOTHER) t WHERE PAO_B_DeleteFlag = 0',
+        IF(WhereClause IS NULL OR WhereClause = '', '', CONCAT(' AND (', WhereClause, ')')));
+    PREPARE statement FROM @sql;
+    EXECUTE statement;
+    DEALLOCATE PREPARE statement;
+END//
+
+CREATE PROCEDURE PAO_PHYSICALASSESSMENTOTHER_Insert(IN PAO_A_CrUser CHAR(36), INOUT PAO_D_CrDateTime DATETIME(3), INOUT PAO_D_LastModDateTime DATETIME(3),
+    IN PAO_D_Date DATETIME(3),
+    IN PAO_H_TimeEast DATETIME(3),
+    IN PAO_H_TimeLocal DATETIME(3),
+    IN PAO_H_TimeZulu DATETIME(3),
+    IN ENU_E_Noseq_GCS_E INT,
+    IN ENU_E_Noseq_GCS_V INT,
+    IN ENU_E_Noseq_GCS_M INT,
+    IN PAO_R_GCS_Score FLOAT,
+    IN PHA_E_Noseq INT,
+    IN PAO_R_Pupils_Size_L FLOAT,
+    IN ENU_E_Noseq_Pupils_Reaction_L INT,
+    IN PAO_R_Pupils_Size_R FLOAT,
+    IN ENU_E_Noseq_Pupils_Reaction_R INT,
+    IN ENU_E_Noseq_Grasp_L INT,
+    IN ENU_E_Noseq_Grasp_R INT,
+    IN ENU_E_Noseq_Leg_Strength_L INT,
+    IN ENU_E_Noseq_Leg_Strength_R INT,
+    IN ENU_E_Noseq_Pulses_DorsalisPedis_L INT,
+    IN ENU_E_Noseq_Pulses_DorsalisPedis_R INT,
+    IN ENU_E_Noseq_Pulses_PosteriorTibulalis_L INT,
+    IN ENU_E_Noseq_Pulses_PosteriorTibulalis_R INT,
+    IN ENU_E_Noseq_Pulses_CapRefill_L INT,
+    IN ENU_E_Noseq_Pulses_CapRefill_R INT,
+    INOUT PAO_E_Noseq INT)
+BEGIN
+    SET PAO_D_CrDateTime = NOW(3);
+    SET PAO_D_LastModDateTime = PAO_D_CrDateTime;
+    INSERT INTO PAO_PHYSICALASSESSMENTOTHER (PAO_D_CrDateTime, PAO_A_CrUser, PAO_D_LastModDateTime, PAO_A_LastModUser, PAO_B_DeleteFlag,
+        PAO_D_Date, PAO_H_TimeEast, PAO_H_TimeLocal, PAO_H_TimeZulu, ENU_E_Noseq_GCS_E, ENU_E_Noseq_GCS_V, ENU_E_Noseq_GCS_M, PAO_R_GCS_Score, PHA_E_Noseq, PAO_R_Pupils_Size_L, ENU_E_Noseq_Pupils_Reaction_L, PAO_R_Pupils_Size_R, ENU_E_Noseq_Pupils_Reaction_R, ENU_E_Noseq_Grasp_L, ENU_E_Noseq_Grasp_R, ENU_E_Noseq_Leg_Strength_L, ENU_E_Noseq_Leg_Strength_R, ENU_E_Noseq_Pulses_DorsalisPedis_L, ENU_E_Noseq_Pulses_DorsalisPedis_R, ENU_E_Noseq_Pulses_PosteriorTibulalis_L, ENU_E_Noseq_Pulses_PosteriorTibulalis_R, ENU_E_Noseq_Pulses_CapRefill_L, ENU_E_Noseq_Pulses_CapRefill_R)
+    VALUES (PAO_D_CrDateTime, PAO_A_CrUser, PAO_D_LastModDateTime, PAO_A_CrUser, 0,
+        PAO_D_Date, PAO_H_TimeEast, PAO_H_TimeLocal, PAO_H_TimeZulu, ENU_E_Noseq_GCS_E, ENU_E_Noseq_GCS_V, ENU_E_Noseq_GCS_M, PAO_R_GCS_Score, PHA_E_Noseq, PAO_R_Pupils_Size_L, ENU_E_Noseq_Pupils_Reaction_L, PAO_R_Pupils_Size_R, ENU_E_Noseq_Pupils_Reaction_R, ENU_E_Noseq_Grasp_L, ENU_E_Noseq_Grasp_R, ENU_E_Noseq_Leg_Strength_L, ENU_E_Noseq_Leg_Strength_R, ENU_E_Noseq_Pulses_DorsalisPedis_L, ENU_E_Noseq_Pulses_DorsalisPedis_R, ENU_E_Noseq_Pulses_PosteriorTibulalis_L, ENU_E_Noseq_Pulses_PosteriorTibulalis_R, ENU_E_Noseq_Pulses_CapRefill_L, ENU_E_Noseq_Pulses_CapRefill_R);
+    SET PAO_E_Noseq = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE PAO_PHYSICALASSESSMENTOTHER_Update(IN PAO_E_Noseq INT, IN PAO_A_LastModUser CHAR(36), INOUT PAO_D_LastModDateTime DATETIME(3),
+    IN PAO_D_Date DATETIME(3),
+    IN PAO_H_TimeEast DATETIME(3),
+    IN PAO_H_TimeLocal DATETIME(3),
+    IN PAO_H_TimeZulu DATETIME(3),
+    IN ENU_E_Noseq_GCS_E INT,
+    IN ENU_E_Noseq_GCS_V INT,
+    IN ENU_E_Noseq_GCS_M INT,
+    IN PAO_R_GCS_Score FLOAT,
+    IN PHA_E_Noseq INT,
+    IN PAO_R_Pupils_Size_L FLOAT,
+    IN ENU_E_Noseq_Pupils_Reaction_L INT,
+    IN PAO_R_Pupils_Size_R FLOAT,
+    IN ENU_E_Noseq_Pupils_Reaction_R INT,
+    IN ENU_E_Noseq_Grasp_L INT,
+    IN ENU_E_Noseq_Grasp_R INT,
+    IN ENU_E_Noseq_Leg_Strength_L INT,
+    IN ENU_E_Noseq_Leg_Strength_R INT,
+    IN ENU_E_Noseq_Pulses_DorsalisPedis_L INT,
+    IN ENU_E_Noseq_Pulses_DorsalisPedis_R INT,
+    IN ENU_E_Noseq_Pulses_PosteriorTibulalis_L INT,
+    IN ENU_E_Noseq_Pulses_PosteriorTibulalis_R INT,
+    IN ENU_E_Noseq_Pulses_CapRefill_L INT,
+    IN ENU_E_Noseq_Pulses_CapRefill_R INT)
+BEGIN
+    SET PAO_D_LastModDateTime = NOW(3);
+    UPDATE PAO_PHYSICALASSESSMENTOTHER t SET t.PAO_D_LastModDateTime = PAO_D_LastModDateTime, t.PAO_A_LastModUser = PAO_A_LastModUser,
+        t.PAO_D_Date = PAO_D_Date, t.PAO_H_TimeEast = PAO_H_TimeEast, t.PAO_H_TimeLocal = PAO_H_TimeLocal, t.PAO_H_TimeZulu = PAO_H_TimeZulu, t.ENU_E_Noseq_GCS_E = ENU_E_Noseq_GCS_E, t.ENU_E_Noseq_GCS_V = ENU_E_Noseq_GCS_V, t.ENU_E_Noseq_GCS_M = ENU_E_Noseq_GCS_M, t.PAO_R_GCS_Score = PAO_R_GCS_Score, t.PHA_E_Noseq = PHA_E_Noseq, t.PAO_R_Pupils_Size_L = PAO_R_Pupils_Size_L, t.ENU_E_Noseq_Pupils_Reaction_L = ENU_E_Noseq_Pupils_Reaction_L, t.PAO_R_Pupils_Size_R = PAO_R_Pupils_Size_R, t.ENU_E_Noseq_Pupils_Reaction_R = ENU_E_Noseq_Pupils_Reaction_R, t.ENU_E_Noseq_Grasp_L = ENU_E_Noseq_Grasp_L, t.ENU_E_Noseq_Grasp_R = ENU_E_Noseq_Grasp_R, t.ENU_E_Noseq_Leg_Strength_L = ENU_E_Noseq_Leg_Strength_L, t.ENU_E_Noseq_Leg_Strength_R = ENU_E_Noseq_Leg_Strength_R, t.ENU_E_Noseq_Pulses_DorsalisPedis_L = ENU_E_Noseq_Pulses_DorsalisPedis_L, t.ENU_E_Noseq_Pulses_DorsalisPedis_R = ENU_E_Noseq_Pulses_DorsalisPedis_R, t.ENU_E_Noseq_Pulses_PosteriorTibulalis_L = ENU_E_Noseq_Pulses_PosteriorTibulalis_L, t.ENU_E_Noseq_Pulses_PosteriorTibulalis_R = ENU_E_Noseq_Pulses_PosteriorTibulalis_R, t.ENU_E_Noseq_Pulses_CapRefill_L = ENU_E_Noseq_Pulses_CapRefill_L, t.ENU_E_Noseq_Pulses_CapRefill_R = ENU_E_Noseq_Pulses_CapRefill_R
+    WHERE t.PAO_E_Noseq = PAO_E_Noseq;
+END//
+
+CREATE PROCEDURE PAO_PHYSICALASSESSMENTOTHER_Delete(IN PAO_E_Noseq INT, IN PAO_A_DelUser CHAR(36), IN PAO_D_LastModDateTime DATETIME(3))
+BEGIN
+    UPDATE PAO_PHYSICALASSESSMENTOTHER t SET t.PAO_B_DeleteFlag = 1, t.PAO_A_DelUser = PAO_A_DelUser, t.PAO_D_DelDateTime = NOW(3)
+    WHERE t.PAO_E_Noseq = PAO_E_Noseq;
+END//
+DELIMITER ;
+
+-- PED_PEDIATRIC: the pediatric coma scale of an assessment's other findings (PAO_E_Noseq)
+CREATE TABLE PED_PEDIATRIC (
+    PED_E_Noseq INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+    PED_D_CrDateTime DATETIME(3) NULL,
+    PED_A_CrUser CHAR(36) NULL,
+    PED_D_LastModDateTime DATETIME(3) NULL,
+    PED_A_LastModUser CHAR(36) NULL,
+    PED_X_RecordLog LONGTEXT NULL,
+    PED_D_DelDateTime DATETIME(3) NULL,
+    PED_A_DelUser CHAR(36) NULL,
+    PED_B_DeleteFlag TINYINT(1) NOT NULL DEFAULT 0,
+    PED_E_ComaScaleEyeOpening INT NULL,
+    PED_E_ComaScaleBestVerbal INT NULL,
+    PED_E_ComaScaleBestMotor INT NULL,
+    PED_E_ComaScaleTotal INT NULL,
+    PAO_E_Noseq INT NULL
+);
+
+DELIMITER //
+CREATE PROCEDURE PED_PEDIATRIC_Select(IN UserId CHAR(36), IN WhereClause VARCHAR(4096))
+BEGIN
+    SET @sql = CONCAT('SELECT * FROM (SELECT * FROM PED_PEDIATRIC) t WHERE PED_B_DeleteFlag = 0',
+        IF(WhereClause IS NULL OR WhereClause = '', '', CONCAT(' AND (', WhereClause, ')')));
+    PREPARE statement FROM @sql;
+    EXECUTE statement;
+    DEALLOCATE PREPARE statement;
+END//
+
+CREATE PROCEDURE PED_PEDIATRIC_Insert(IN PED_A_CrUser CHAR(36), INOUT PED_D_CrDateTime DATETIME(3), INOUT PED_D_LastModDateTime DATETIME(3),
+    IN PED_E_ComaScaleEyeOpening INT,
+    IN PED_E_ComaScaleBestVerbal INT,
+    IN PED_E_ComaScaleBestMotor INT,
+    IN PED_E_ComaScaleTotal INT,
+    IN PAO_E_Noseq INT,
+    INOUT PED_E_Noseq INT)
+BEGIN
+    SET PED_D_CrDateTime = NOW(3);
+    SET PED_D_LastModDateTime = PED_D_CrDateTime;
+    INSERT INTO PED_PEDIATRIC (PED_D_CrDateTime, PED_A_CrUser, PED_D_LastModDateTime, PED_A_LastModUser, PED_B_DeleteFlag,
+        PED_E_ComaScaleEyeOpening, PED_E_ComaScaleBestVerbal, PED_E_ComaScaleBestMotor, PED_E_ComaScaleTotal, PAO_E_Noseq)
+    VALUES (PED_D_CrDateTime, PED_A_CrUser, PED_D_LastModDateTime, PED_A_CrUser, 0,
+        PED_E_ComaScaleEyeOpening, PED_E_ComaScaleBestVerbal, PED_E_ComaScaleBestMotor, PED_E_ComaScaleTotal, PAO_E_Noseq);
+    SET PED_E_Noseq = LAST_INSERT_ID();
+END//
+
+CREATE PROCEDURE PED_PEDIATRIC_Update(IN PED_E_Noseq INT, IN PED_A_LastModUser CHAR(36), INOUT PED_D_LastModDateTime DATETIME(3),
+    IN PED_E_ComaScaleEyeOpening INT,
+    IN PED_E_ComaScaleBestVerbal INT,
+    IN PED_E_ComaScaleBestMotor INT,
+    IN PED_E_ComaScaleTotal INT,
+    IN PAO_E_Noseq INT)
+BEGIN
+    SET PED_D_LastModDateTime = NOW(3);
+    UPDATE PED_PEDIATRIC t SET t.PED_D_LastModDateTime = PED_D_LastModDateTime, t.PED_A_LastModUser = PED_A_LastModUser,
+        t.PED_E_ComaScaleEyeOpening = PED_E_ComaScaleEyeOpening, t.PED_E_ComaScaleBestVerbal = PED_E_ComaScaleBestVerbal, t.PED_E_ComaScaleBestMotor = PED_E_ComaScaleBestMotor, t.PED_E_ComaScaleTotal = PED_E_ComaScaleTotal, t.PAO_E_Noseq = PAO_E_Noseq
+    WHERE t.PED_E_Noseq = PED_E_Noseq;
+END//
+
+CREATE PROCEDURE PED_PEDIATRIC_Delete(IN PED_E_Noseq INT, IN PED_A_DelUser CHAR(36), IN PED_D_LastModDateTime DATETIME(3))
+BEGIN
+    UPDATE PED_PEDIATRIC t SET t.PED_B_DeleteFlag = 1, t.PED_A_DelUser = PED_A_DelUser, t.PED_D_DelDateTime = NOW(3)
+    WHERE t.PED_E_Noseq = PED_E_Noseq;
+END//
+DELIMITER ;
+

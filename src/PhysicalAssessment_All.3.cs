@@ -138,7 +138,7 @@ namespace Flight3DAL {
         /// StrongTypingException when its cell is DBNull.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class VentilatorFlowSheetRow : global::System.Data.DataRow {
+        public partial class VentilatorFlowSheetRow : global::System.Data.DataRow {
             private VentilatorFlowSheetDataTable tableVentilatorFlowSheet;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal VentilatorFlowSheetRow(global::System.Data.DataRowBuilder rb) : 

@@ -17,6 +17,8 @@ namespace Flight3DAL {
         private bool m_ColumnChangedInProgress = false;
         private bool bIsLocal = false;
         private bool bFigerLastModifUser = false;
+        // The offset from UTC that derives the Zulu times, -5.0 hours by default as in CardiacFlight.
+        private double m_GMT = -5.0;
         
         private Cobalt.Validation.ValidationManager.Hook_IsValidRow hook_IsValid_PHA;
         private Cobalt.Validation.ValidationManager.Hook_IsValidRow hook_IsValid_VSI;
@@ -113,6 +115,38 @@ namespace Flight3DAL {
             }
         }
 
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public VaginalExamDataTable VaginalExam {
+            get {
+                return this.tableVaginalExam;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public OtherDataTable Other {
+            get {
+                return this.tableOther;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public PediatricDataTable Pediatric {
+            get {
+                return this.tablePediatric;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public ImagingDataTable Imaging {
+            get {
+                return this.tableImaging;
+            }
+        }
+
         public bool IsLocal
         {
             get { return bIsLocal; }
@@ -143,6 +177,8 @@ namespace Flight3DAL {
             RowValidationRules();
 
             PhysicalAssessment.ColumnChanged += new global::System.Data.DataColumnChangeEventHandler(PhysicalAssessment_ColumnChanged);
+            IntakeOutput.RowChanged += new global::System.Data.DataRowChangeEventHandler(IntakeOutput_RowChanged);
+            IntakeOutput.RowDeleted += new global::System.Data.DataRowChangeEventHandler(IntakeOutput_RowChanged);
             
             bGPG_InitDone = true;
 

@@ -200,11 +200,12 @@ namespace Flight3DAL {
                         break;
                     case DataRowState.Deleted:
                         // A deleted row's fields cannot be written, so the delete is undone first.
-                        // DelUser is then set and the row is deleted again. The row still goes to
-                        // the adapter as a delete, but now carries the deleting user. This order
-                        // must be kept.
+                        // DelUser is then set and accepted, since the adapter's delete reads the
+                        // row's original values, and the row is deleted again so it still goes to
+                        // the adapter as a delete. This order must be kept.
                         row.RejectChanges();
                         row[7] = m_CurrentUserID; //DelUser
+                        row.AcceptChanges();
                         row.Delete();
                         break;
                 }
@@ -214,6 +215,34 @@ namespace Flight3DAL {
             }
         }
         #endregion
+
+        /// <summary>
+        /// Recomputes the totals from the intake/output rows not deleted whenever a row is
+        /// loaded, added, changed or deleted. A quantity not recorded counts as nothing.
+        /// </summary>
+        private void IntakeOutput_RowChanged(object sender, DataRowChangeEventArgs e)
+        {
+            this.m_TotalIntake = IntakeOutput_Total(this.IntakeOutput.INO_R_IntakePOQtyColumn, this.IntakeOutput.INO_R_IntakeIVQtyColumn,
+                this.IntakeOutput.INO_R_IntakeNGQtyColumn);
+            this.m_TotalOutput = IntakeOutput_Total(this.IntakeOutput.INO_R_OutputUrineQtyColumn, this.IntakeOutput.INO_R_OutputEmesisQtyColumn,
+                this.IntakeOutput.INO_R_OutputStoolQtyColumn, this.IntakeOutput.INO_R_OutputBloodQtyColumn);
+        }
+
+        private float IntakeOutput_Total(params DataColumn[] columns)
+        {
+            float total = 0;
+            foreach (PhysicalAssessment_All.IntakeOutputRow row in this.IntakeOutput)
+            {
+                if (row.RowState == DataRowState.Deleted)
+                    continue;
+                foreach (DataColumn column in columns)
+                {
+                    if (!row.IsNull(column))
+                        total += (float)row[column];
+                }
+            }
+            return total;
+        }
 
         public float TotalIntake
         {
@@ -696,6 +725,105 @@ namespace Flight3DAL {
                 string sLogText = "Error loading Pediatric values!";
                 throw new GPG.DALException(sText, ex, "Flight3", m_IP, m_CurrentUserID.ToString(),
                     m_ClientApp, m_ClientModule, sLogText, this);
+            }
+        }
+
+        public void Load_VaginalExam(String whereClause)
+        {
+            Load_Table(new Flight3DAL.PhysicalAssessment_AllTableAdapters.VaginalExamTableAdapter(), this.VaginalExam, whereClause, "VaginalExam");
+        }
+
+        public void Load_Imaging(String whereClause)
+        {
+            Load_Table(new Flight3DAL.PhysicalAssessment_AllTableAdapters.ImagingTableAdapter(), this.Imaging, whereClause, "Imaging");
+        }
+
+        private void Load_Table<TTable>(TableAdapterBase<TTable> adapter, TTable table, String whereClause, String tableName)
+            where TTable : DataTable, new()
+        {
+            try
+            {
+                OnDatabase(adapter).Fill(table, this.m_CurrentUserID, whereClause);
+            }
+            catch (System.Exception ex)
+            {
+                string sText = "Error loading PhysicalAssessment " + tableName + " values!";
+                throw new GPG.DALException(sText, ex, "Flight3", m_IP, m_CurrentUserID.ToString(),
+                    m_ClientApp, m_ClientModule, sText, this);
+            }
+        }
+
+        /// <summary>
+        /// Points the adapter at the local database when this DataSet works on it; else it keeps
+        /// the server's.
+        /// </summary>
+        private TableAdapterBase<TTable> OnDatabase<TTable>(TableAdapterBase<TTable> adapter) where TTable : DataTable, new()
+        {
+            if (this.bIsLocal)
+            {
+                adapter.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString);
+            }
+            return adapter;
+        }
+        #endregion
+
+        #region Save Physical Assessment
+        /// <summary>
+        /// Validates every table when asked (nothing is written if one row fails), stamps the audit
+        /// users and writes every table. Any failure is wrapped in a DALException.
+        /// </summary>
+        public void Save_PhysicalAssessment_All(bool bValidate)
+        {
+            CheckGPG_Init();
+            try
+            {
+                bool bSaveData = true;
+                if (bValidate)
+                {
+                    bSaveData = Validate_All();
+                }
+                else
+                {
+                    foreach (DataTable table in this.Tables)
+                    {
+                        foreach (DataRow row in table.Rows)
+                        {
+                            row.ClearErrors();
+                        }
+                    }
+                }
+                if (bSaveData)
+                {
+                    // BeforeUpdate restores each deleted row for a moment; with constraints on,
+                    // restoring the child of a deleted assessment would throw.
+                    this.EnforceConstraints = false;
+                    foreach (DataTable table in this.Tables)
+                    {
+                        BeforeUpdate(table);
+                    }
+                    // Parents before children: a new parent's real key cascades to its new
+                    // children before they are written.
+                    OnDatabase(new Flight3DAL.PhysicalAssessment_AllTableAdapters.PhysicalAssessmentTableAdapter()).Update(this.PhysicalAssessment);
+                    OnDatabase(new Flight3DAL.PhysicalAssessment_AllTableAdapters.VitalSignTableAdapter()).Update(this.VitalSign);
+                    OnDatabase(new Flight3DAL.PhysicalAssessment_AllTableAdapters.IntakeOutputTableAdapter()).Update(this.IntakeOutput);
+                    OnDatabase(new Flight3DAL.PhysicalAssessment_AllTableAdapters.VentilatorFlowSheetTableAdapter()).Update(this.VentilatorFlowSheet);
+                    OnDatabase(new Flight3DAL.PhysicalAssessment_AllTableAdapters.MedicationsTableAdapter()).Update(this.Medications);
+                    OnDatabase(new Flight3DAL.PhysicalAssessment_AllTableAdapters.VaginalExamTableAdapter()).Update(this.VaginalExam);
+                    OnDatabase(new Flight3DAL.PhysicalAssessment_AllTableAdapters.ImagingTableAdapter()).Update(this.Imaging);
+                    OnDatabase(new Flight3DAL.PhysicalAssessment_AllTableAdapters.OtherTableAdapter()).Update(this.Other);
+                    Flight3DAL.PhysicalAssessment_AllTableAdapters.PediatricTableAdapter dtPediatric_TA = new Flight3DAL.PhysicalAssessment_AllTableAdapters.PediatricTableAdapter();
+                    if (this.bIsLocal)
+                    {
+                        dtPediatric_TA.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString);
+                    }
+                    dtPediatric_TA.Update(this.Pediatric);
+                }
+            }
+            catch (System.Exception ex)
+            {
+                string sText = "Error Updating PhysicalAssessment_All values!";
+                throw new GPG.DALException(sText, ex, "Flight3", m_IP, m_CurrentUserID.ToString(),
+                    m_ClientApp, m_ClientModule, sText, this);
             }
         }
         #endregion
