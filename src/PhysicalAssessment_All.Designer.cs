@@ -177,8 +177,9 @@ namespace Flight3DAL {
             RowValidationRules();
 
             PhysicalAssessment.ColumnChanged += new global::System.Data.DataColumnChangeEventHandler(PhysicalAssessment_ColumnChanged);
-            IntakeOutput.RowChanged += new global::System.Data.DataRowChangeEventHandler(IntakeOutput_RowChanged);
-            IntakeOutput.RowDeleted += new global::System.Data.DataRowChangeEventHandler(IntakeOutput_RowChanged);
+            IntakeOutput.RowChanged += new global::System.Data.DataRowChangeEventHandler(IntakeOutput_Changed);
+            IntakeOutput.RowDeleted += new global::System.Data.DataRowChangeEventHandler(IntakeOutput_Changed);
+            IntakeOutput.TableCleared += new global::System.Data.DataTableClearEventHandler(IntakeOutput_Changed);
             
             bGPG_InitDone = true;
 

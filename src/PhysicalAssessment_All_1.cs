@@ -218,9 +218,10 @@ namespace Flight3DAL {
 
         /// <summary>
         /// Recomputes the totals from the intake/output rows not deleted whenever a row is
-        /// loaded, added, changed or deleted. A quantity not recorded counts as nothing.
+        /// loaded, added, changed or deleted, and when the table is cleared before a load. A
+        /// quantity not recorded counts as nothing.
         /// </summary>
-        private void IntakeOutput_RowChanged(object sender, DataRowChangeEventArgs e)
+        private void IntakeOutput_Changed(object sender, EventArgs e)
         {
             this.m_TotalIntake = IntakeOutput_Total(this.IntakeOutput.INO_R_IntakePOQtyColumn, this.IntakeOutput.INO_R_IntakeIVQtyColumn,
                 this.IntakeOutput.INO_R_IntakeNGQtyColumn);

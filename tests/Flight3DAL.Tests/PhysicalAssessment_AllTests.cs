@@ -196,7 +196,7 @@ namespace Flight3DAL.Tests
         }
 
         [Fact]
-        public void TotalsFollowTheIntakeOutputRowsLoadedChangedAndDeleted()
+        public void TotalsFollowTheIntakeOutputRowsLoadedChangedDeletedAndCleared()
         {
             int transport = Database.NewTransport();
             string[] quantities = { "INO_R_IntakePOQty", "INO_R_IntakeIVQty", "INO_R_IntakeNGQty",
@@ -213,6 +213,7 @@ namespace Flight3DAL.Tests
             Assert.Equal(1200f, assessments.TotalIntake);
             Assert.Equal(450f, assessments.TotalOutput);
             Assert.Equal(750f, assessments.Balance);
+            Add(assessments.PhysicalAssessment, "TRO_E_Noseq", transport + 1000000);
             assessments.Save_PhysicalAssessment_All(true);
 
             PhysicalAssessment_All loaded = New(User, false);
@@ -222,6 +223,8 @@ namespace Flight3DAL.Tests
             loaded.IntakeOutput.Rows[1].Delete();
             Assert.Equal(100f, loaded.TotalIntake);
             Assert.Equal(350f, loaded.TotalOutput);
+            loaded.Load_PhysicalAssessment_All(transport + 1000000);
+            Assert.Equal(0f, loaded.TotalIntake + loaded.TotalOutput);
         }
 
         [Fact]
