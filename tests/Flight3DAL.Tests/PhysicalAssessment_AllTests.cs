@@ -148,6 +148,18 @@ namespace Flight3DAL.Tests
         }
 
         [Fact]
+        public void EditingWithTheFigerFlagClearsTheLastModifyingUser()
+        {
+            PhysicalAssessment_All assessments = new PhysicalAssessment_All("127.0.0.1", User, "Tests", "PhysicalAssessment", false, true);
+            DataRow assessment = AddAssessment(assessments, Database.NewTransport(), "here");
+            assessments.Save_PhysicalAssessment_All(true);
+            assessment["PHA_A_Location"] = "edited";
+            assessments.Save_PhysicalAssessment_All(true);
+
+            Assert.Equal(DBNull.Value, Stored(assessments.PhysicalAssessment, assessment[0])["PHA_A_LastModUser"]);
+        }
+
+        [Fact]
         public void SaveWritesNothingWhileARowFailsARuleUnlessNotValidating()
         {
             int transport = Database.NewTransport();
