@@ -1,0 +1,256 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using GPG;
+using Xunit;
+
+namespace Flight3DAL.Tests
+{
+    public class DockingTests
+    {
+        // The tables that hold a transport's rows, each linked to the transport or to its parent.
+        private static readonly string[] DirectTables = { "MED_MEDICATION", "CAF_CARDIACFLIGHT", "OBT_OBSTETRICALTRANSPORT", "INA_InjuryAssessment",
+            "LAB_LABORATORYDATA", "TAL_TRANSPORTALLERGIES", "TIC_TRANSPORTICD", "PHA_PHYSICALASSESSMENT", "INS_Instrumentation", "ITI_ITINERARY" };
+        private static readonly string[,] ChildTables = { { "VSI_VitalSign", "PHA" }, { "INO_INTAKEOUTPUT", "PHA" }, { "VFS_VENTILATORFLOWSHEET", "PHA" },
+            { "OVE_OBSTETRICALVAGINALEXAM", "PHA" }, { "IMG_IMAGING", "PHA" }, { "PAO_PHYSICALASSESSMENTOTHER", "PHA" }, { "PED_PEDIATRIC", "PAO" },
+            { "ILE_ITINERARYLEGS", "ITI" }, { "IDH_ITINERARYHOSPITAL", "ITI" }, { "ING_INSTRUMENTATIONGRID", "INS" } };
+
+        private readonly Docking docking = new Docking(Guid.NewGuid(), "tests");
+
+        private static int Insert(string database, string sql, params object[] values)
+        {
+            return Convert.ToInt32(Database.Scalar(database, sql + "; SELECT LAST_INSERT_ID()", values));
+        }
+
+        /// <summary>A transport with one row in every transport table; the keys by table.</summary>
+        private static Dictionary<string, int> InsertTransport(string database, string guid)
+        {
+            Dictionary<string, int> keys = new Dictionary<string, int>();
+            keys["TRO_TransportOrder"] = Insert(database, "INSERT INTO TRO_TransportOrder (TRO_A_Guid) VALUES (@p0)", guid);
+            foreach (string table in DirectTables)
+                keys[table] = Insert(database, "INSERT INTO " + table + " (TRO_E_Noseq) VALUES (@p0)", keys["TRO_TransportOrder"]);
+            for (int i = 0; i < ChildTables.GetLength(0); i++)
+            {
+                string parent = Array.Find(DirectTables, t => t.StartsWith(ChildTables[i, 1])) ?? "PAO_PHYSICALASSESSMENTOTHER";
+                keys[ChildTables[i, 0]] = Insert(database, "INSERT INTO " + ChildTables[i, 0] + " (" + ChildTables[i, 1] + "_E_Noseq) VALUES (@p0)", keys[parent]);
+            }
+            return keys;
+        }
+
+        private static int Count(string database, string table, string where, params object[] values)
+        {
+            return (int)Database.Scalar(database, "SELECT COUNT(*) FROM " + table + " WHERE " + where, values);
+        }
+
+        private static BackgroundWorker Worker(List<int> progress, int cancelAt = -1)
+        {
+            BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
+            worker.ProgressChanged += (sender, e) =>
+            {
+                progress.Add(e.ProgressPercentage);
+                if (e.ProgressPercentage == cancelAt)
+                    worker.CancelAsync();
+            };
+            return worker;
+        }
+
+        private static string NewGuid()
+        {
+            return Guid.NewGuid().ToString();
+        }
+
+        /// <summary>One row in each reference table of the server, and one deleted drug; their keys.</summary>
+        private static Dictionary<string, object> InsertReferenceData()
+        {
+            Dictionary<string, object> keys = new Dictionary<string, object>();
+            keys["DRU"] = Insert(Database.Server, "INSERT INTO DRU_Drugs (DRU_A_DrugName) VALUES ('Aspirin')");
+            keys["DeletedDRU"] = Insert(Database.Server, "INSERT INTO DRU_Drugs (DRU_A_DrugName, DRU_B_DeleteFlag) VALUES ('Withdrawn', 1)");
+            keys["EGR"] = Insert(Database.Server, "INSERT INTO EGR_EnumerationGroup (EGR_B_DeleteFlag) VALUES (0)");
+            keys["ENU"] = Insert(Database.Server, "INSERT INTO ENU_Enumeration (EGR_E_Noseq) VALUES (@p0)", keys["EGR"]);
+            keys["CLI"] = Insert(Database.Server, "INSERT INTO CLI_Client (CLI_A_Guid) VALUES (@p0)", NewGuid());
+            keys["ICD"] = Insert(Database.Server, "INSERT INTO ICD_CODES_ICD (ICD_A_Code) VALUES ('R07')");
+            string application = NewGuid();
+            keys["User"] = NewGuid();
+            Database.Execute(Database.Server, "INSERT INTO aspnet_Applications (ApplicationId) VALUES (@p0); INSERT INTO aspnet_Users (UserId, ApplicationId) VALUES (@p1, @p0)", application, keys["User"]);
+            return keys;
+        }
+
+        [Fact]
+        public void ConnectionExistsWithTheServerUp()
+        {
+            Assert.True(docking.ConnectionExists());
+        }
+
+        [Fact]
+        public void HasLocalDataOnlyWhenTheFiveTablesHaveRows()
+        {
+            string[] tables = { "ICD_CODES_ICD", "ENU_Enumeration", "DRU_Drugs", "CLI_Client", "aspnet_Users" };
+            Database.Execute(Database.Local, "SET foreign_key_checks = 0; DELETE FROM " + string.Join("; DELETE FROM ", tables));
+            Database.Execute(Database.Local, "INSERT INTO ICD_CODES_ICD (ICD_A_Code) VALUES ('A00'); INSERT INTO DRU_Drugs (DRU_A_DrugName) VALUES ('x')");
+            Database.Execute(Database.Local, "INSERT INTO CLI_Client (CLI_A_Guid) VALUES (@p0); INSERT INTO EGR_EnumerationGroup (EGR_E_Noseq) VALUES (DEFAULT)", NewGuid());
+            Database.Execute(Database.Local, "INSERT INTO ENU_Enumeration (EGR_E_Noseq) VALUES (LAST_INSERT_ID())");
+            Assert.False(docking.HasLocalData());
+
+            string application = NewGuid();
+            Database.Execute(Database.Local, "INSERT INTO aspnet_Applications (ApplicationId) VALUES (@p0); INSERT INTO aspnet_Users (UserId, ApplicationId) VALUES (@p1, @p0)", application, NewGuid());
+            Assert.True(docking.HasLocalData());
+        }
+
+        [Fact]
+        public void RefreshReplacesTheReferenceRowsRereadsUsersAndReloadsIcdOnlyWhenCountsDiffer()
+        {
+            Dictionary<string, object> keys = InsertReferenceData();
+            Database.Execute(Database.Local, "SET foreign_key_checks = 0; DELETE FROM ICD_CODES_ICD; INSERT INTO ICD_CODES_ICD SELECT * FROM FlightServer.ICD_CODES_ICD; UPDATE ICD_CODES_ICD SET ICD_A_NomEN = 'local'");
+            Insert(Database.Local, "INSERT INTO DRU_Drugs (DRU_A_DrugName) VALUES ('stale')");
+            DataTable icd = Database.Query(Database.Server, "SELECT * FROM ICD_CODES_ICD");
+            DataTable egr = Database.Query(Database.Server, "SELECT * FROM EGR_EnumerationGroup WHERE EGR_E_Noseq = @p0", keys["EGR"]);
+            DataTable enu = Database.Query(Database.Server, "SELECT * FROM ENU_Enumeration WHERE ENU_E_Noseq = @p0", keys["ENU"]);
+            DataTable dru = Database.Query(Database.Server, "SELECT * FROM DRU_Drugs WHERE DRU_E_Noseq = @p0", keys["DRU"]);
+            DataTable cli = Database.Query(Database.Server, "SELECT * FROM CLI_Client WHERE CLI_E_Noseq = @p0", keys["CLI"]);
+
+            docking.RefreshLocalDatabases(icd, egr, enu, dru, cli);
+
+            Assert.Equal("Aspirin", Database.Scalar(Database.Local, "SELECT GROUP_CONCAT(DRU_A_DrugName) FROM DRU_Drugs"));
+            Assert.Equal(1, Count(Database.Local, "ENU_Enumeration", "ENU_E_Noseq = @p0", keys["ENU"]));
+            Assert.Equal(1, Count(Database.Local, "CLI_Client", "CLI_E_Noseq = @p0", keys["CLI"]));
+            Assert.Equal(1, Count(Database.Local, "aspnet_Users", "UserId = @p0", keys["User"]));
+            Assert.Equal(icd.Rows.Count, Count(Database.Local, "ICD_CODES_ICD", "ICD_A_NomEN = 'local'"));
+
+            Insert(Database.Local, "INSERT INTO ICD_CODES_ICD (ICD_A_Code) VALUES ('extra')");
+            docking.RefreshLocalDatabases(icd, egr, enu, dru, cli);
+            Assert.Equal(icd.Rows.Count, Count(Database.Local, "ICD_CODES_ICD", "ICD_A_NomEN IS NULL OR ICD_A_NomEN <> 'local'"));
+            Assert.Equal(0, Count(Database.Local, "ICD_CODES_ICD", "ICD_A_Code = 'extra'"));
+        }
+
+        [Fact]
+        public void CopyAllExceptTransportOrdersCopiesTheLiveReferenceRowsAndUsersUnlessCancelled()
+        {
+            Dictionary<string, object> keys = InsertReferenceData();
+            Insert(Database.Local, "INSERT INTO DRU_Drugs (DRU_A_DrugName) VALUES ('stale')");
+            List<int> progress = new List<int>();
+
+            docking.CopyToLocalDatabase_AllExceptTransportOrders(Worker(progress));
+
+            Assert.Equal(new[] { 0, 5, 15, 30, 45, 60 }, progress);
+            Assert.Equal(1, Count(Database.Local, "DRU_Drugs", "DRU_E_Noseq = @p0", keys["DRU"]));
+            Assert.Equal(0, Count(Database.Local, "DRU_Drugs", "DRU_E_Noseq = @p0 OR DRU_A_DrugName = 'stale'", keys["DeletedDRU"]));
+            Assert.Equal(1, Count(Database.Local, "ENU_Enumeration", "ENU_E_Noseq = @p0", keys["ENU"]));
+            Assert.Equal(1, Count(Database.Local, "aspnet_Users", "UserId = @p0", keys["User"]));
+            Assert.Equal(Count(Database.Server, "ICD_CODES_ICD", "1 = 1"), Count(Database.Local, "ICD_CODES_ICD", "1 = 1"));
+
+            progress.Clear();
+            docking.CopyToLocalDatabase_AllExceptTransportOrders(Worker(progress, 15));
+            Assert.Equal(new[] { 0, 5, 15 }, progress);
+            Assert.Equal(0, Count(Database.Local, "DRU_Drugs", "1 = 1"));
+        }
+
+        [Fact]
+        public void CheckOutEnabledAnswersFromTheWorkstations()
+        {
+            string name = "WS-" + NewGuid();
+            Database.Execute(Database.Server, "INSERT INTO WKS_WorkStation (WKS_A_Name, WKS_B_CheckOutEnabled) VALUES (@p0, 1), (@p1, 0)", name, name + "-off");
+
+            Assert.True(docking.CheckOutEnabled(name));
+            Assert.False(docking.CheckOutEnabled(name + "-off"));
+            Assert.False(docking.CheckOutEnabled("unknown"));
+        }
+
+        [Fact]
+        public void CheckOutCopiesTheTransportAndLocksItOnTheServer()
+        {
+            string guid = NewGuid();
+            Dictionary<string, int> keys = InsertTransport(Database.Server, guid);
+            int transport = keys["TRO_TransportOrder"];
+            Database.Execute(Database.Local, "INSERT INTO TRO_TransportOrder (TRO_E_Noseq, TRO_A_Guid) VALUES (@p0, @p1); INSERT INTO CAF_CARDIACFLIGHT (TRO_E_Noseq, CAF_A_CABGx1) VALUES (@p0, 'stale')", transport, guid);
+
+            docking.CheckOutTransportOrder(transport, guid, Worker(new List<int>()));
+
+            foreach (KeyValuePair<string, int> key in keys)
+                Assert.True(1 == Count(Database.Local, key.Key, key.Key.Substring(0, 3) + "_E_Noseq = @p0", key.Value), key.Key);
+            Assert.Equal(1, Count(Database.Local, "CAF_CARDIACFLIGHT", "TRO_E_Noseq = @p0", transport));
+            Assert.Equal(true, Database.Scalar(Database.Server, "SELECT TRO_B_ReadOnly FROM TRO_TransportOrder WHERE TRO_E_Noseq = @p0", transport));
+        }
+
+        [Fact]
+        public void DeleteLocalTransportOrdersRemoveTheTransportsFromTheLocalDatabaseOnly()
+        {
+            string[] guids = { NewGuid(), NewGuid(), NewGuid(), NewGuid() };
+            Dictionary<string, int>[] local = new Dictionary<string, int>[guids.Length];
+            for (int i = 0; i < guids.Length; i++)
+                local[i] = InsertTransport(Database.Local, guids[i]);
+            Dictionary<string, int> server = InsertTransport(Database.Server, guids[0]);
+
+            docking.DeleteLocalTransportOrder(local[0]["TRO_TransportOrder"]);
+            docking.DeleteLocalTransportOrders(new List<string> { "'" + guids[1] + "'" });
+            docking.DeleteLocalTransportOrders(guids[2]);
+
+            for (int i = 0; i < guids.Length; i++)
+                foreach (KeyValuePair<string, int> key in local[i])
+                    Assert.True((i == 3 ? 1 : 0) == Count(Database.Local, key.Key, key.Key.Substring(0, 3) + "_E_Noseq = @p0", key.Value), key.Key);
+            foreach (KeyValuePair<string, int> key in server)
+                Assert.Equal(1, Count(Database.Server, key.Key, key.Key.Substring(0, 3) + "_E_Noseq = @p0", key.Value));
+        }
+
+        [Fact]
+        public void ReadOnlyFlagsAreReadAndWrittenInTheRightDatabase()
+        {
+            string a = NewGuid(), b = NewGuid(), c = NewGuid();
+            int serverA = Insert(Database.Server, "INSERT INTO TRO_TransportOrder (TRO_A_Guid) VALUES (@p0)", a);
+            Insert(Database.Server, "INSERT INTO TRO_TransportOrder (TRO_A_Guid) VALUES (@p0)", b);
+            Insert(Database.Local, "INSERT INTO TRO_TransportOrder (TRO_A_Guid) VALUES (@p0), (@p1)", b, c);
+            Func<string, string, object> flag = (database, guid) => Database.Scalar(database, "SELECT TRO_B_ReadOnly FROM TRO_TransportOrder WHERE TRO_A_Guid = @p0", guid);
+
+            docking.SetTransportsReadOnlyColumn(new List<string> { "'" + a + "'", b }, true);
+            Assert.True(docking.GetLocalTransportsReadOnlyColumn(a));
+            Assert.Equal(true, flag(Database.Server, b));
+            Assert.Equal(false, flag(Database.Local, b));
+
+            docking.SetTransportReadOnlyColumn(serverA, false);
+            Assert.False(docking.GetLocalTransportsReadOnlyColumn(a));
+            Assert.Null(docking.GetLocalTransportsReadOnlyColumn(c));
+
+            docking.SetLocalTransportsReadOnlyColumn(new List<string> { b, "'" + c + "'" }, true);
+            docking.SetLocalTransportReadOnlyColumn("'" + b + "'", false);
+            Assert.Equal(false, flag(Database.Local, b));
+            Assert.Equal(true, flag(Database.Local, c));
+            Assert.Equal(true, flag(Database.Server, b));
+        }
+
+        [Fact]
+        public void CheckInBringsTheLocalEditToTheServerAndUnlocksTheTransport()
+        {
+            string guid = NewGuid();
+            int transport = InsertTransport(Database.Server, guid)["TRO_TransportOrder"];
+            docking.CheckOutTransportOrder(transport, guid, Worker(new List<int>()));
+            CardiacFlight cardiac = new CardiacFlight("127.0.0.1", Guid.NewGuid(), "Tests", "Docking", true, false);
+            cardiac.Load_CardiacFlight(transport);
+            cardiac.CAF_CARDIACFLIGHT[0]["CAF_A_EchoCardiographyEF"] = "checked in";
+            cardiac.Save_CardiacFlight(true);
+
+            docking.CopyLocalDataToServerDatabase(Worker(new List<int>()));
+            int checkIn = docking.BeginCheckIn("'" + guid + "'", "WS1", "tests");
+            docking.ExecuteCheckIn(checkIn);
+            docking.EndCheckIn(checkIn, "Done", "'" + guid + "'");
+
+            Assert.Equal("checked in", Database.Scalar(Database.Server, "SELECT CAF_A_EchoCardiographyEF FROM CAF_CARDIACFLIGHT WHERE TRO_E_Noseq = @p0", transport));
+            Assert.Equal(false, Database.Scalar(Database.Server, "SELECT TRO_B_ReadOnly FROM TRO_TransportOrder WHERE TRO_E_Noseq = @p0", transport));
+            DataRow record = Database.SingleRow(Database.Query(Database.Server, "SELECT * FROM CIT_CheckIn WHERE CIT_iNoseq = @p0", checkIn));
+            Assert.Equal("Done", record["CIT_cStatus"]);
+            Assert.NotEqual(DBNull.Value, record["CIT_iLocalCheckSum"]);
+            Assert.Equal(record["CIT_iLocalCheckSum"], record["CIT_iServerCheckSum"]);
+            Assert.Equal(0, Count(Database.Buffer, "TRO_TransportOrder", "1 = 1"));
+        }
+
+        [Fact]
+        public void CheckInOfATransportThatIsNotReadOnlyOnTheServerFails()
+        {
+            string guid = NewGuid();
+            InsertTransport(Database.Server, guid);
+            int checkIn = docking.BeginCheckIn(guid, "WS1", "tests");
+
+            DALException error = Assert.Throws<DALException>(() => docking.ExecuteCheckIn(checkIn));
+            Assert.Equal("Cannot check in transport : This transport is not Read only on server.", error.Message);
+        }
+    }
+}
