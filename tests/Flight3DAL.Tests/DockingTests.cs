@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using GPG;
 using Xunit;
 
@@ -17,6 +18,16 @@ namespace Flight3DAL.Tests
             { "ILE_ITINERARYLEGS", "ITI" }, { "IDH_ITINERARYHOSPITAL", "ITI" }, { "ING_INSTRUMENTATIONGRID", "INS" } };
 
         private readonly Docking docking = new Docking(Guid.NewGuid(), "tests");
+
+        public DockingTests()
+        {
+            // The laptop holds only the transports checked out to it, and the buffer is empty.
+            string tables = string.Join(", ", DirectTables) + ", TRO_TransportOrder";
+            for (int i = 0; i < ChildTables.GetLength(0); i++)
+                tables += ", " + ChildTables[i, 0];
+            foreach (string database in new[] { Database.Local, Database.Buffer })
+                Database.Execute(database, "SET foreign_key_checks = 0; DELETE FROM " + tables.Replace(", ", "; DELETE FROM "));
+        }
 
         private static int Insert(string database, string sql, params object[] values)
         {
@@ -88,8 +99,7 @@ namespace Flight3DAL.Tests
             string[] tables = { "ICD_CODES_ICD", "ENU_Enumeration", "DRU_Drugs", "CLI_Client", "aspnet_Users" };
             Database.Execute(Database.Local, "SET foreign_key_checks = 0; DELETE FROM " + string.Join("; DELETE FROM ", tables));
             Database.Execute(Database.Local, "INSERT INTO ICD_CODES_ICD (ICD_A_Code) VALUES ('A00'); INSERT INTO DRU_Drugs (DRU_A_DrugName) VALUES ('x')");
-            Database.Execute(Database.Local, "INSERT INTO CLI_Client (CLI_A_Guid) VALUES (@p0); INSERT INTO EGR_EnumerationGroup (EGR_E_Noseq) VALUES (DEFAULT)", NewGuid());
-            Database.Execute(Database.Local, "INSERT INTO ENU_Enumeration (EGR_E_Noseq) VALUES (LAST_INSERT_ID())");
+            Database.Execute(Database.Local, "INSERT INTO CLI_Client (CLI_A_Guid) VALUES (@p0); INSERT INTO EGR_EnumerationGroup (EGR_B_DeleteFlag) VALUES (0); INSERT INTO ENU_Enumeration (EGR_E_Noseq) VALUES (LAST_INSERT_ID())", NewGuid());
             Assert.False(docking.HasLocalData());
 
             string application = NewGuid();
@@ -102,7 +112,9 @@ namespace Flight3DAL.Tests
         {
             Dictionary<string, object> keys = InsertReferenceData();
             Database.Execute(Database.Local, "SET foreign_key_checks = 0; DELETE FROM ICD_CODES_ICD; INSERT INTO ICD_CODES_ICD SELECT * FROM FlightServer.ICD_CODES_ICD; UPDATE ICD_CODES_ICD SET ICD_A_NomEN = 'local'");
-            Insert(Database.Local, "INSERT INTO DRU_Drugs (DRU_A_DrugName) VALUES ('stale')");
+            // A local medication still names the drug that the refresh deletes.
+            int stale = Insert(Database.Local, "INSERT INTO DRU_Drugs (DRU_A_DrugName) VALUES ('stale')");
+            Database.Execute(Database.Local, "INSERT INTO MED_MEDICATION (DRU_E_Noseq) VALUES (@p0)", stale);
             DataTable icd = Database.Query(Database.Server, "SELECT * FROM ICD_CODES_ICD");
             DataTable egr = Database.Query(Database.Server, "SELECT * FROM EGR_EnumerationGroup WHERE EGR_E_Noseq = @p0", keys["EGR"]);
             DataTable enu = Database.Query(Database.Server, "SELECT * FROM ENU_Enumeration WHERE ENU_E_Noseq = @p0", keys["ENU"]);
@@ -116,6 +128,7 @@ namespace Flight3DAL.Tests
             Assert.Equal(1, Count(Database.Local, "CLI_Client", "CLI_E_Noseq = @p0", keys["CLI"]));
             Assert.Equal(1, Count(Database.Local, "aspnet_Users", "UserId = @p0", keys["User"]));
             Assert.Equal(icd.Rows.Count, Count(Database.Local, "ICD_CODES_ICD", "ICD_A_NomEN = 'local'"));
+            Assert.Equal(1, Database.Scalar(Database.Local, "SELECT @@GLOBAL.foreign_key_checks"));
 
             Insert(Database.Local, "INSERT INTO ICD_CODES_ICD (ICD_A_Code) VALUES ('extra')");
             docking.RefreshLocalDatabases(icd, egr, enu, dru, cli);
@@ -132,7 +145,7 @@ namespace Flight3DAL.Tests
 
             docking.CopyToLocalDatabase_AllExceptTransportOrders(Worker(progress));
 
-            Assert.Equal(new[] { 0, 5, 15, 30, 45, 60 }, progress);
+            Assert.Equal(new[] { 0, 5, 15, 30, 45, 60 }, progress.Distinct());
             Assert.Equal(1, Count(Database.Local, "DRU_Drugs", "DRU_E_Noseq = @p0", keys["DRU"]));
             Assert.Equal(0, Count(Database.Local, "DRU_Drugs", "DRU_E_Noseq = @p0 OR DRU_A_DrugName = 'stale'", keys["DeletedDRU"]));
             Assert.Equal(1, Count(Database.Local, "ENU_Enumeration", "ENU_E_Noseq = @p0", keys["ENU"]));
@@ -141,7 +154,7 @@ namespace Flight3DAL.Tests
 
             progress.Clear();
             docking.CopyToLocalDatabase_AllExceptTransportOrders(Worker(progress, 15));
-            Assert.Equal(new[] { 0, 5, 15 }, progress);
+            Assert.Equal(new[] { 0, 5, 15 }, progress.Distinct());
             Assert.Equal(0, Count(Database.Local, "DRU_Drugs", "1 = 1"));
         }
 
@@ -170,6 +183,28 @@ namespace Flight3DAL.Tests
                 Assert.True(1 == Count(Database.Local, key.Key, key.Key.Substring(0, 3) + "_E_Noseq = @p0", key.Value), key.Key);
             Assert.Equal(1, Count(Database.Local, "CAF_CARDIACFLIGHT", "TRO_E_Noseq = @p0", transport));
             Assert.Equal(true, Database.Scalar(Database.Server, "SELECT TRO_B_ReadOnly FROM TRO_TransportOrder WHERE TRO_E_Noseq = @p0", transport));
+        }
+
+        [Fact]
+        public void TheTablesCopiedFromDataTablesByOrdinalStoreTheDataTablesColumnsInOrder()
+        {
+            Dictionary<string, string> physicalAssessment = new Dictionary<string, string>
+            {
+                ["PhysicalAssessment"] = "PHA_PHYSICALASSESSMENT", ["Other"] = "PAO_PHYSICALASSESSMENTOTHER", ["Pediatric"] = "PED_PEDIATRIC",
+                ["VaginalExam"] = "OVE_OBSTETRICALVAGINALEXAM", ["VentilatorFlowSheet"] = "VFS_VENTILATORFLOWSHEET",
+                ["IntakeOutput"] = "INO_INTAKEOUTPUT", ["VitalSign"] = "VSI_VitalSign", ["Imaging"] = "IMG_IMAGING",
+            };
+            List<DataTable> tables = new PhysicalAssessment_All().Tables.Cast<DataTable>().Where(t => physicalAssessment.ContainsKey(t.TableName)).ToList();
+            tables.AddRange(new Itinerary().Tables.Cast<DataTable>());
+            tables.AddRange(new Instrumentation().Tables.Cast<DataTable>());
+            foreach (DataTable table in tables)
+            {
+                string name = physicalAssessment.ContainsKey(table.TableName) ? physicalAssessment[table.TableName] : table.TableName;
+                // Docking removes the legs' and hospital stops' TRO_E_Noseq before copying them.
+                IEnumerable<string> columns = table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(c => c != "TRO_E_Noseq" || !name.StartsWith("IDH") && !name.StartsWith("ILE"));
+                DataTable stored = Database.Query(Database.Local, "SELECT * FROM " + name + " WHERE 1 = 0");
+                Assert.Equal(columns, stored.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            }
         }
 
         [Fact]

@@ -218,35 +218,6 @@ namespace Flight3DAL.Tests
         }
 
         [Fact]
-        public void TheLoadedTablesCopyIntoTheDatabaseByOrdinalAsDockingDoes()
-        {
-            int transport = Database.NewTransport();
-            Itinerary server = NewItinerary(false);
-            Itinerary.ITI_ITINERARYRow row = AddItinerary(server, transport, "Taxi");
-            AddLeg(server, row, 6.5f);
-            AddStop(server, row);
-            server.Save_Itinerary(true);
-            server.Load_Itinerary(transport);
-            foreach (string table in new[] { "ITI_ITINERARY", "ILE_ITINERARYLEGS", "IDH_ITINERARYHOSPITAL" })
-            {
-                string prefix = table.Substring(0, 3);
-                foreach (DataRow copied in server.Tables[table].Rows)
-                    Database.Execute(Database.Local, "DELETE FROM " + table + " WHERE " + prefix + "_E_Noseq = @p0", copied[0]);
-                if (prefix != "ITI")
-                    server.Tables[table].Columns.Remove("TRO_E_Noseq");
-                SqlBulkCopy bulkCopy = new SqlBulkCopy(Database.Local, SqlBulkCopyOptions.KeepIdentity | SqlBulkCopyOptions.KeepNulls);
-                bulkCopy.DestinationTableName = table;
-                bulkCopy.WriteToServer(server.Tables[table]);
-            }
-
-            Itinerary local = NewItinerary(true);
-            local.Load_Itinerary(transport);
-            Assert.Equal("Taxi", Database.SingleRow(local.ITI_ITINERARY)["ITI_A_GroundTransportationDC"]);
-            Assert.Equal(6.5f, Database.SingleRow(local.ILE_ITINERARYLEGS)["ILE_R_CabinPressure"]);
-            Assert.Equal(new DateTime(2026, 3, 4, 16, 0, 0), Database.SingleRow(local.IDH_ITINERARYHOSPITAL)["IDH_H_DischHospDepTimeZulu"]);
-        }
-
-        [Fact]
         public void FailuresReachTheCallerAsDALException()
         {
             Itinerary itinerary = NewItinerary(false);

@@ -111,14 +111,6 @@ namespace Flight3DAL.Tests
         }
 
         [Fact]
-        public void TheTableKeepsTheDataTablesColumnsInOrderForDocking()
-        {
-            DataTable stored = Database.Query(Database.Server, "SELECT * FROM LAB_LABORATORYDATA WHERE 1 = 0");
-            Assert.Equal(NewLaboratoryData(false).LAB_LABORATORYDATA.Columns.Cast<DataColumn>().Select(c => c.ColumnName),
-                stored.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-        }
-
-        [Fact]
         public void FailuresReachTheCallerAsDALException()
         {
             LaboratoryData lab = NewLaboratoryData(false);

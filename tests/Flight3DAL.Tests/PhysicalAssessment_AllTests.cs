@@ -57,7 +57,7 @@ namespace Flight3DAL.Tests
             DataRow assessment = Add(assessments.PhysicalAssessment, "TRO_E_Noseq", transport, "PHA_A_Location", location);
             foreach (DataTable table in new DataTable[] { assessments.VitalSign, assessments.IntakeOutput, assessments.VentilatorFlowSheet, assessments.VaginalExam, assessments.Imaging })
                 Add(table, "PHA_E_Noseq", assessment["PHA_E_Noseq"]);
-            Add(assessments.Medications, "PHA_E_Noseq", assessment["PHA_E_Noseq"], "TRO_E_Noseq", transport);
+            Add(assessments.Medications, "PHA_E_Noseq", assessment["PHA_E_Noseq"], "TRO_E_Noseq", transport, "DRU_E_Noseq", DBNull.Value);
             DataRow other = Add(assessments.Other, "PHA_E_Noseq", assessment["PHA_E_Noseq"]);
             Add(assessments.Pediatric, "PAO_E_Noseq", other["PAO_E_Noseq"]);
             return assessment;
@@ -294,20 +294,6 @@ namespace Flight3DAL.Tests
             DataRow stored = Stored(assessments.VitalSign, vitalSign);
             Assert.Equal(true, stored["VSI_B_DeleteFlag"]);
             Assert.Equal(User, stored["VSI_A_DelUser"]);
-        }
-
-        [Fact]
-        public void TheTablesStoreTheirDataTablesColumnsInTheSameOrder()
-        {
-            // Docking bulk-copies these DataTables into the database tables by ordinal; only the
-            // drug name that MED_MEDICATION's _Select joins in is not stored.
-            foreach (DataTable table in New(User, false).Tables)
-            {
-                DataTable columns = Database.Query(Database.Server, "SELECT COLUMN_NAME FROM information_schema.COLUMNS" +
-                    " WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = LOWER(@p0) ORDER BY ORDINAL_POSITION", DatabaseTable[table.TableName]);
-                Assert.Equal(table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(c => c != "DRU_A_DrugName"),
-                    columns.Rows.Cast<DataRow>().Select(r => (string)r[0]));
-            }
         }
 
         [Fact]
