@@ -43,7 +43,7 @@ namespace Flight3DAL.Tests
                 keys[table] = Insert(database, "INSERT INTO " + table + " (TRO_E_Noseq) VALUES (@p0)", keys["TRO_TransportOrder"]);
             for (int i = 0; i < ChildTables.GetLength(0); i++)
             {
-                string parent = Array.Find(DirectTables, t => t.StartsWith(ChildTables[i, 1])) ?? "PAO_PHYSICALASSESSMENTOTHER";
+                string parent = keys.Keys.First(t => t.StartsWith(ChildTables[i, 1]));
                 keys[ChildTables[i, 0]] = Insert(database, "INSERT INTO " + ChildTables[i, 0] + " (" + ChildTables[i, 1] + "_E_Noseq) VALUES (@p0)", keys[parent]);
             }
             return keys;
