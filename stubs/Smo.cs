@@ -44,12 +44,10 @@ namespace Microsoft.SqlServer.Management.Smo
 
         public void SqlBackup(Server server)
         {
-            // As the SqlClient stand-in maps them: ".", "(local)" and "localhost" (any \INSTANCE
-            // dropped) are the local socket, other names a host.
-            string host = server.Name.Split('\\')[0].Trim();
-            bool local = host == "." || host.Equals("(local)", StringComparison.OrdinalIgnoreCase) || host.Equals("localhost", StringComparison.OrdinalIgnoreCase);
+            // The server name is mapped as the SqlClient stand-in maps it.
+            string host = System.Data.SqlClient.SqlConnection.HostOf(server.Name);
             ProcessStartInfo start = new ProcessStartInfo("mariadb-dump");
-            start.ArgumentList.Add(local ? "--socket=/run/mysqld/mysqld.sock" : "--host=" + host);
+            start.ArgumentList.Add(host == null ? "--socket=" + System.Data.SqlClient.SqlConnection.LocalSocket : "--host=" + host);
             start.ArgumentList.Add("--user=" + Environment.UserName);
             start.ArgumentList.Add("--routines");
             start.ArgumentList.Add(Database);

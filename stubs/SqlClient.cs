@@ -15,7 +15,7 @@ namespace System.Data.SqlClient
 {
     public sealed class SqlConnection : DbConnection
     {
-        private const string LocalSocket = "/run/mysqld/mysqld.sock";
+        internal const string LocalSocket = "/run/mysqld/mysqld.sock";
         private readonly MySqlConnection connection = new MySqlConnection();
         private string connectionString = "";
 
@@ -84,14 +84,26 @@ namespace System.Data.SqlClient
             base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// The host of a SQL Server name, any \INSTANCE dropped; null for this machine (".", "(local)",
+        /// "localhost"), which is reached through the local socket.
+        /// </summary>
+        internal static string HostOf(string serverName)
+        {
+            string host = serverName.Split('\\')[0].Trim();
+            if (host == "." || host.Equals("(local)", StringComparison.OrdinalIgnoreCase) || host.Equals("localhost", StringComparison.OrdinalIgnoreCase))
+                return null;
+            return host;
+        }
+
         private static string ToMySql(string sqlServerConnectionString)
         {
             DbConnectionStringBuilder source = new DbConnectionStringBuilder { ConnectionString = sqlServerConnectionString };
             MySqlConnectionStringBuilder target = new MySqlConnectionStringBuilder { AllowLoadLocalInfile = true };
             if (source.TryGetValue("Data Source", out object dataSource))
             {
-                string host = dataSource.ToString().Split('\\')[0].Trim();
-                if (host == "." || host.Equals("(local)", StringComparison.OrdinalIgnoreCase) || host.Equals("localhost", StringComparison.OrdinalIgnoreCase))
+                string host = HostOf(dataSource.ToString());
+                if (host == null)
                 {
                     target.Server = LocalSocket;
                     target.ConnectionProtocol = MySqlConnectionProtocol.UnixSocket;
