@@ -1882,12 +1882,19 @@ BEGIN
     CALL RunForTransportTables('DELETE FROM {table} WHERE {rows}');
 END//
 
--- Deletes the transports of a list of GUIDs ('g1','g2' or g1,g2) and every row that depends on them.
-CREATE PROCEDURE DELETE_TRANSPORT_ORDERS(IN TRO_A_GUIDs TEXT)
+-- Sets @transports to the TRO_E_Noseq of the transports of a list of GUIDs ('g1','g2' or g1,g2),
+-- matched as values.
+CREATE PROCEDURE SetTransports(IN TRO_A_GUIDs TEXT)
 BEGIN
     SET SESSION group_concat_max_len = 4294967295;
     SELECT GROUP_CONCAT(t.TRO_E_Noseq) INTO @transports FROM TRO_TransportOrder t
         WHERE FIND_IN_SET(t.TRO_A_Guid, REPLACE(REPLACE(TRO_A_GUIDs, '''', ''), ' ', ''));
+END//
+
+-- Deletes the transports of a list of GUIDs and every row that depends on them.
+CREATE PROCEDURE DELETE_TRANSPORT_ORDERS(IN TRO_A_GUIDs TEXT)
+BEGIN
+    CALL SetTransports(TRO_A_GUIDs);
     CALL RunForTransportTables('DELETE FROM {table} WHERE {rows}');
 END//
 
@@ -1911,12 +1918,11 @@ END//
 CREATE PROCEDURE CheckIn_Execute(IN CIT_iNoseq INT)
 BEGIN
     DECLARE guids TEXT;
-    SET SESSION group_concat_max_len = 4294967295;
-    SELECT REPLACE(REPLACE(c.CIT_cTRO_A_GUIDList, '''', ''), ' ', '') INTO guids FROM CIT_CheckIn c WHERE c.CIT_iNoseq = CIT_iNoseq;
-    IF EXISTS (SELECT 1 FROM TRO_TransportOrder t WHERE FIND_IN_SET(t.TRO_A_Guid, guids) AND t.TRO_B_ReadOnly = 0) THEN
+    SELECT c.CIT_cTRO_A_GUIDList INTO guids FROM CIT_CheckIn c WHERE c.CIT_iNoseq = CIT_iNoseq;
+    CALL SetTransports(guids);
+    IF EXISTS (SELECT 1 FROM TRO_TransportOrder t WHERE FIND_IN_SET(t.TRO_E_Noseq, @transports) AND t.TRO_B_ReadOnly = 0) THEN
         SIGNAL SQLSTATE '45000' SET MYSQL_ERRNO = 50000, MESSAGE_TEXT = 'This transport is not Read only on server.';
     END IF;
-    SELECT GROUP_CONCAT(t.TRO_E_Noseq) INTO @transports FROM TRO_TransportOrder t WHERE FIND_IN_SET(t.TRO_A_Guid, guids);
     -- Without the transports' rows in the buffer there is nothing to check in.
     IF @transports IS NULL OR (SELECT COUNT(*) FROM FlightBuf.TRO_TransportOrder b WHERE FIND_IN_SET(b.TRO_E_Noseq, @transports))
             <> (SELECT COUNT(*) FROM TRO_TransportOrder t WHERE FIND_IN_SET(t.TRO_E_Noseq, @transports)) THEN
@@ -1944,9 +1950,7 @@ END//
 -- any of the databases.
 CREATE PROCEDURE CheckIn_TransportChecksum(IN TRO_A_GuidLst TEXT, OUT CheckSum INT)
 BEGIN
-    SET SESSION group_concat_max_len = 4294967295;
-    SELECT GROUP_CONCAT(t.TRO_E_Noseq) INTO @transports FROM TRO_TransportOrder t
-        WHERE FIND_IN_SET(t.TRO_A_Guid, REPLACE(REPLACE(TRO_A_GuidLst, '''', ''), ' ', ''));
+    CALL SetTransports(TRO_A_GuidLst);
     SET @checksum = 0;
     CALL RunForTransportTables('SET @checksum = CRC32(CONCAT(@checksum, ''#'', (SELECT IFNULL(GROUP_CONCAT(CONCAT_WS(''|'', {columns}) ORDER BY {key} SEPARATOR ''#''), '''') FROM {table} WHERE {rows})))');
     SET CheckSum = @checksum & 2147483647;
