@@ -1827,8 +1827,8 @@ BEGIN
     DEALLOCATE PREPARE statement;
 END//
 
--- SQL Server switches each table's foreign keys off and on. Here the server's default for new sessions
--- changes, so the connections that follow run without (or again with) the checks.
+-- SQL Server switches each table's foreign keys off and on for every connection. Here the server's global
+-- setting changes, and the SqlClient stand-in has each connection take it before every command.
 CREATE PROCEDURE DISABLE_ALL_FOREIGN_KEYS()
 BEGIN
     SET GLOBAL foreign_key_checks = 0;
@@ -1853,7 +1853,8 @@ END//
 
 -- Runs Template for each table that holds transport rows, children before their parents, with
 -- {table}, {rows} (the rows of the transports in @transports), {bufferrows} (the same rows in
--- FlightBuf), {columns} (every column but the read-only flag, nulls as '~') and {key} replaced.
+-- FlightBuf), {columns} (every column but the read-only flag and the keys that a check-in may renumber,
+-- nulls as '~') and {key} replaced.
 CREATE PROCEDURE RunForTransportTables(IN Template TEXT)
 BEGIN
     DECLARE tables TEXT DEFAULT 'PED_PEDIATRIC,VSI_VitalSign,INO_INTAKEOUTPUT,VFS_VENTILATORFLOWSHEET,OVE_OBSTETRICALVAGINALEXAM,IMG_IMAGING,PAO_PHYSICALASSESSMENTOTHER,PHA_PHYSICALASSESSMENT,ILE_ITINERARYLEGS,IDH_ITINERARYHOSPITAL,ITI_ITINERARY,ING_INSTRUMENTATIONGRID,INS_Instrumentation,MED_MEDICATION,CAF_CARDIACFLIGHT,OBT_OBSTETRICALTRANSPORT,INA_InjuryAssessment,LAB_LABORATORYDATA,TAL_TRANSPORTALLERGIES,TIC_TRANSPORTICD,TRO_TransportOrder';
@@ -1864,7 +1865,8 @@ BEGIN
     WHILE tables <> '' DO
         SET tableName = SUBSTRING_INDEX(tables, ',', 1);
         SET tables = SUBSTRING(tables, LENGTH(tableName) + 2);
-        SELECT GROUP_CONCAT(CONCAT('IFNULL(`', COLUMN_NAME, '`, ''~'')') ORDER BY ORDINAL_POSITION), MIN(IF(ORDINAL_POSITION = 1, COLUMN_NAME, NULL))
+        SELECT GROUP_CONCAT(IF(COLUMN_NAME LIKE '%\_E\_Noseq' AND LEFT(COLUMN_NAME, 3) NOT IN ('TRO', 'DRU', 'ICD'), NULL,
+                CONCAT('IFNULL(`', COLUMN_NAME, '`, ''~'')')) ORDER BY ORDINAL_POSITION), MIN(IF(ORDINAL_POSITION = 1, COLUMN_NAME, NULL))
             INTO columnList, keyColumn FROM information_schema.COLUMNS
             WHERE TABLE_SCHEMA = DATABASE() AND TABLE_NAME = LOWER(tableName) AND COLUMN_NAME <> 'TRO_B_ReadOnly';
         SET @sql = REPLACE(REPLACE(REPLACE(REPLACE(REPLACE(Template, '{table}', tableName), '{rows}', TransportRowsFilter(tableName, '')),
@@ -1912,47 +1914,75 @@ BEGIN
     SELECT LAST_INSERT_ID();
 END//
 
--- Replaces the server rows of the check-in's transports with theirs from FlightBuf, empties the buffer
--- and unlocks the transports. Returns the number of transports checked in, or -1 when it fails.
+-- Gives the buffer's rows of the transports in @transports that the server does not hold for them (rows
+-- made on the laptop) keys above every key of their table on the server and in the buffer, and points
+-- the buffer's rows that refer to them at the new keys.
+CREATE PROCEDURE CheckIn_RenumberNewRows()
+BEGIN
+    DECLARE tableColumns TEXT;
+    DECLARE tableColumn VARCHAR(200);
+    DECLARE columnName VARCHAR(64);
+    CREATE OR REPLACE TEMPORARY TABLE NewKeys (KeyColumn VARCHAR(64), OldKey INT, NewKey INT);
+    CALL RunForTransportTables('INSERT INTO NewKeys SELECT ''{key}'', b.{key}, (SELECT GREATEST(IFNULL(MAX({key}), 0), (SELECT IFNULL(MAX({key}), 0) FROM FlightBuf.{table})) FROM {table})
+        + ROW_NUMBER() OVER (ORDER BY b.{key}) FROM FlightBuf.{table} b WHERE {bufferrows} AND b.{key} NOT IN (SELECT {key} FROM {table} WHERE {rows})');
+    SELECT GROUP_CONCAT(CONCAT(c.TABLE_NAME, '.', c.COLUMN_NAME)) INTO tableColumns FROM information_schema.COLUMNS c
+        WHERE c.TABLE_SCHEMA = 'FlightBuf' AND c.COLUMN_NAME IN (SELECT KeyColumn FROM NewKeys);
+    WHILE tableColumns <> '' DO
+        SET tableColumn = SUBSTRING_INDEX(tableColumns, ',', 1);
+        SET tableColumns = SUBSTRING(tableColumns, LENGTH(tableColumn) + 2);
+        SET columnName = SUBSTRING_INDEX(tableColumn, '.', -1);
+        SET @sql = CONCAT('UPDATE FlightBuf.', SUBSTRING_INDEX(tableColumn, '.', 1), ' b JOIN NewKeys k ON k.KeyColumn = ''', columnName,
+            ''' AND k.OldKey = b.', columnName, ' SET b.', columnName, ' = k.NewKey');
+        PREPARE statement FROM @sql;
+        EXECUTE statement;
+        DEALLOCATE PREPARE statement;
+    END WHILE;
+END//
+
+-- Replaces the server rows of the check-in's transports with theirs from FlightBuf, the rows made on the
+-- laptop under new keys, adds the clients that only the laptop holds and unlocks the transports. Whatever
+-- the outcome, the buffer is left empty. Returns the number of transports checked in, or -1 when it fails.
 -- Error 50000 when a transport is not read-only on the server.
 CREATE PROCEDURE CheckIn_Execute(IN CIT_iNoseq INT)
 BEGIN
     DECLARE guids TEXT;
+    DECLARE refused BOOLEAN;
+    DECLARE result INT DEFAULT -1;
     SELECT c.CIT_cTRO_A_GUIDList INTO guids FROM CIT_CheckIn c WHERE c.CIT_iNoseq = CIT_iNoseq;
     CALL SetTransports(guids);
-    IF EXISTS (SELECT 1 FROM TRO_TransportOrder t WHERE FIND_IN_SET(t.TRO_E_Noseq, @transports) AND t.TRO_B_ReadOnly = 0) THEN
-        SIGNAL SQLSTATE '45000' SET MYSQL_ERRNO = 50000, MESSAGE_TEXT = 'This transport is not Read only on server.';
-    END IF;
+    SET refused = EXISTS (SELECT 1 FROM TRO_TransportOrder t WHERE FIND_IN_SET(t.TRO_E_Noseq, @transports) AND t.TRO_B_ReadOnly = 0);
     -- Without the transports' rows in the buffer there is nothing to check in.
-    IF @transports IS NULL OR (SELECT COUNT(*) FROM FlightBuf.TRO_TransportOrder b WHERE FIND_IN_SET(b.TRO_E_Noseq, @transports))
-            <> (SELECT COUNT(*) FROM TRO_TransportOrder t WHERE FIND_IN_SET(t.TRO_E_Noseq, @transports)) THEN
-        SELECT -1;
-    ELSE
+    IF NOT refused AND @transports IS NOT NULL AND (SELECT COUNT(*) FROM FlightBuf.TRO_TransportOrder b WHERE FIND_IN_SET(b.TRO_E_Noseq, @transports))
+            = (SELECT COUNT(*) FROM TRO_TransportOrder t WHERE FIND_IN_SET(t.TRO_E_Noseq, @transports)) THEN
         BEGIN
-            DECLARE EXIT HANDLER FOR SQLEXCEPTION
-            BEGIN
-                ROLLBACK;
-                SELECT -1;
-            END;
+            DECLARE EXIT HANDLER FOR SQLEXCEPTION ROLLBACK;
             START TRANSACTION;
+            CALL CheckIn_RenumberNewRows();
             CALL RunForTransportTables('DELETE FROM {table} WHERE {rows}');
             CALL RunForTransportTables('INSERT INTO {table} SELECT * FROM FlightBuf.{table} WHERE {bufferrows}');
+            INSERT INTO CLI_Client (CLI_D_CrDateTime, CLI_A_CrUser, CLI_D_LastModDateTime, CLI_A_LastModUser, CLI_X_RecordLog, CLI_D_DelDateTime, CLI_A_DelUser, CLI_B_DeleteFlag, CLI_A_Guid)
+                SELECT b.CLI_D_CrDateTime, b.CLI_A_CrUser, b.CLI_D_LastModDateTime, b.CLI_A_LastModUser, b.CLI_X_RecordLog, b.CLI_D_DelDateTime, b.CLI_A_DelUser, b.CLI_B_DeleteFlag, b.CLI_A_Guid
+                FROM FlightBuf.CLI_Client b WHERE NOT EXISTS (SELECT 1 FROM CLI_Client c WHERE c.CLI_A_Guid = b.CLI_A_Guid);
             UPDATE TRO_TransportOrder t SET t.TRO_B_ReadOnly = 0 WHERE FIND_IN_SET(t.TRO_E_Noseq, @transports);
-            CALL RunForTransportTables('DELETE FROM FlightBuf.{table}');
-            DELETE FROM FlightBuf.CLI_Client;
             COMMIT;
-            SELECT COUNT(*) FROM TRO_TransportOrder t WHERE FIND_IN_SET(t.TRO_E_Noseq, @transports);
+            SELECT COUNT(*) INTO result FROM TRO_TransportOrder t WHERE FIND_IN_SET(t.TRO_E_Noseq, @transports);
         END;
     END IF;
+    CALL RunForTransportTables('DELETE FROM FlightBuf.{table}');
+    DELETE FROM FlightBuf.CLI_Client;
+    IF refused THEN
+        SIGNAL SQLSTATE '45000' SET MYSQL_ERRNO = 50000, MESSAGE_TEXT = 'This transport is not Read only on server.';
+    END IF;
+    SELECT result;
 END//
 
 -- A checksum of the rows of the transports of a GUID list: the same rows give the same number in
--- any of the databases.
+-- any of the databases, whatever keys a check-in gave them.
 CREATE PROCEDURE CheckIn_TransportChecksum(IN TRO_A_GuidLst TEXT, OUT CheckSum INT)
 BEGIN
     CALL SetTransports(TRO_A_GuidLst);
     SET @checksum = 0;
-    CALL RunForTransportTables('SET @checksum = CRC32(CONCAT(@checksum, ''#'', (SELECT IFNULL(GROUP_CONCAT(CONCAT_WS(''|'', {columns}) ORDER BY {key} SEPARATOR ''#''), '''') FROM {table} WHERE {rows})))');
+    CALL RunForTransportTables('SET @checksum = CRC32(CONCAT(@checksum, ''#'', (SELECT IFNULL(GROUP_CONCAT(CONCAT_WS(''|'', {columns}) ORDER BY CONCAT_WS(''|'', {columns}) SEPARATOR ''#''), '''') FROM {table} WHERE {rows})))');
     SET CheckSum = @checksum & 2147483647;
 END//
 

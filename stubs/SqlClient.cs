@@ -205,6 +205,9 @@ namespace System.Data.SqlClient
 
         private T Execute<T>(Func<MySqlCommand, T> execute, bool copyOutputs)
         {
+            // DISABLE_ALL_FOREIGN_KEYS switches foreign keys off for every connection, as SQL Server does,
+            // so an open connection takes the server's current setting before each command.
+            new MySqlCommand("SET foreign_key_checks = @@GLOBAL.foreign_key_checks", Connection.Inner).ExecuteNonQuery();
             MySqlCommand command = new MySqlCommand(ToMySql(), Connection.Inner);
             command.CommandType = CommandType;
             command.CommandTimeout = CommandTimeout;
@@ -533,16 +536,25 @@ namespace System.Data.SqlClient
                 // Like SqlBulkCopy without SqlBulkCopyOptions.CheckConstraints (which the code never
                 // passes), the copy checks no foreign keys.
                 new MySqlCommand("SET foreign_key_checks = 0", connection.Inner).ExecuteNonQuery();
-                MySqlBulkCopy bulkCopy = new MySqlBulkCopy(connection.Inner);
-                bulkCopy.DestinationTableName = DestinationTableName;
-                bulkCopy.BulkCopyTimeout = BulkCopyTimeout;
-                try
+                using (MySqlTransaction transaction = connection.Inner.BeginTransaction())
                 {
-                    bulkCopy.WriteToServer(table);
-                }
-                catch (MySqlException e)
-                {
-                    throw new SqlException(e);
+                    MySqlBulkCopy bulkCopy = new MySqlBulkCopy(connection.Inner, transaction);
+                    bulkCopy.DestinationTableName = DestinationTableName;
+                    bulkCopy.BulkCopyTimeout = BulkCopyTimeout;
+                    MySqlBulkCopyResult result;
+                    try
+                    {
+                        result = bulkCopy.WriteToServer(table);
+                    }
+                    catch (MySqlException e)
+                    {
+                        throw new SqlException(e);
+                    }
+                    // SQL Server refuses a value that does not fit its column, and nothing is copied; the
+                    // bulk load stores it cut and reports a warning.
+                    if (result.Warnings.Count > 0)
+                        throw new InvalidOperationException(result.Warnings[0].Message);
+                    transaction.Commit();
                 }
             }
         }

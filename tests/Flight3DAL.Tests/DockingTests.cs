@@ -34,11 +34,14 @@ namespace Flight3DAL.Tests
             return Convert.ToInt32(Database.Scalar(database, sql + "; SELECT LAST_INSERT_ID()", values));
         }
 
-        /// <summary>A transport with one row in every transport table; the keys by table.</summary>
-        private static Dictionary<string, int> InsertTransport(string database, string guid)
+        /// <summary>
+        /// A transport with one row in every transport table, or one more row in each for an existing transport;
+        /// the keys by table.
+        /// </summary>
+        private static Dictionary<string, int> InsertTransport(string database, string guid, int transport = 0)
         {
             Dictionary<string, int> keys = new Dictionary<string, int>();
-            keys["TRO_TransportOrder"] = Insert(database, "INSERT INTO TRO_TransportOrder (TRO_A_Guid) VALUES (@p0)", guid);
+            keys["TRO_TransportOrder"] = transport != 0 ? transport : Insert(database, "INSERT INTO TRO_TransportOrder (TRO_A_Guid) VALUES (@p0)", guid);
             foreach (string table in DirectTables)
                 keys[table] = Insert(database, "INSERT INTO " + table + " (TRO_E_Noseq) VALUES (@p0)", keys["TRO_TransportOrder"]);
             for (int i = 0; i < ChildTables.GetLength(0); i++)
@@ -159,6 +162,39 @@ namespace Flight3DAL.Tests
         }
 
         [Fact]
+        public void IcdCodesAreReloadedUnderTheDiagnosesOfACheckedOutTransport()
+        {
+            string guid = NewGuid();
+            Dictionary<string, int> keys = InsertTransport(Database.Server, guid);
+            int code = Insert(Database.Server, "INSERT INTO ICD_CODES_ICD (ICD_A_Code) VALUES ('I21')");
+            Database.Execute(Database.Server, "UPDATE TIC_TRANSPORTICD SET ICD_E_Noseq = @p0 WHERE TIC_E_Noseq = @p1", code, keys["TIC_TRANSPORTICD"]);
+            docking.CheckOutTransportOrder(keys["TRO_TransportOrder"], guid, Worker(new List<int>()));
+            Insert(Database.Server, "INSERT INTO ICD_CODES_ICD (ICD_A_Code) VALUES ('I22')");
+
+            docking.CopyToLocalDatabase_AllExceptTransportOrders(Worker(new List<int>()));
+
+            Assert.Equal(Count(Database.Server, "ICD_CODES_ICD", "1 = 1"), Count(Database.Local, "ICD_CODES_ICD", "1 = 1"));
+            Assert.Equal(1, Count(Database.Local, "TIC_TRANSPORTICD", "ICD_E_Noseq = @p0", code));
+            Assert.Equal(1, Database.Scalar(Database.Local, "SELECT @@GLOBAL.foreign_key_checks"));
+        }
+
+        [Fact]
+        public void RefreshRefusesADrugNameLongerThanItsColumn()
+        {
+            DataTable dru = Database.Query(Database.Server, "SELECT * FROM DRU_Drugs WHERE 1 = 0");
+            DataRow drug = dru.NewRow();
+            drug["DRU_E_Noseq"] = 1;
+            drug["DRU_B_DeleteFlag"] = false;
+            drug["DRU_A_DrugName"] = new string('x', 300);
+            dru.Rows.Add(drug);
+            Func<string, DataTable> empty = table => Database.Query(Database.Server, "SELECT * FROM " + table + " WHERE 1 = 0");
+
+            DALException error = Assert.Throws<DALException>(() => docking.RefreshLocalDatabases(empty("ICD_CODES_ICD"), empty("EGR_EnumerationGroup"), empty("ENU_Enumeration"), dru, empty("CLI_Client")));
+            Assert.Equal("Error while copying drugs to local database!", error.Message);
+            Assert.Equal(0, Count(Database.Local, "DRU_Drugs", "1 = 1"));
+        }
+
+        [Fact]
         public void CheckOutEnabledAnswersFromTheWorkstations()
         {
             string name = "WS-" + NewGuid();
@@ -253,15 +289,17 @@ namespace Flight3DAL.Tests
         }
 
         [Fact]
-        public void CheckInBringsTheLocalEditToTheServerAndUnlocksTheTransport()
+        public void CheckInBringsTheLocalEditAndNewClientsToTheServerAndUnlocksTheTransport()
         {
-            string guid = NewGuid();
+            string guid = NewGuid(), serverClient = NewGuid(), laptopClient = NewGuid();
             int transport = InsertTransport(Database.Server, guid)["TRO_TransportOrder"];
+            Insert(Database.Server, "INSERT INTO CLI_Client (CLI_A_Guid, CLI_X_RecordLog) VALUES (@p0, 'server')", serverClient);
             docking.CheckOutTransportOrder(transport, guid, Worker(new List<int>()));
             CardiacFlight cardiac = new CardiacFlight("127.0.0.1", Guid.NewGuid(), "Tests", "Docking", true, false);
             cardiac.Load_CardiacFlight(transport);
             cardiac.CAF_CARDIACFLIGHT[0]["CAF_A_EchoCardiographyEF"] = "checked in";
             cardiac.Save_CardiacFlight(true);
+            Database.Execute(Database.Local, "UPDATE CLI_Client SET CLI_X_RecordLog = 'laptop' WHERE CLI_A_Guid = @p0; INSERT INTO CLI_Client (CLI_A_Guid, CLI_X_RecordLog) VALUES (@p1, 'laptop')", serverClient, laptopClient);
 
             docking.CopyLocalDataToServerDatabase(Worker(new List<int>()));
             int checkIn = docking.BeginCheckIn("'" + guid + "'", "WS1", "tests");
@@ -275,17 +313,63 @@ namespace Flight3DAL.Tests
             Assert.NotEqual(DBNull.Value, record["CIT_iLocalCheckSum"]);
             Assert.Equal(record["CIT_iLocalCheckSum"], record["CIT_iServerCheckSum"]);
             Assert.Equal(0, Count(Database.Buffer, "TRO_TransportOrder", "1 = 1"));
+            Assert.Equal("server", Database.Scalar(Database.Server, "SELECT GROUP_CONCAT(CLI_X_RecordLog) FROM CLI_Client WHERE CLI_A_Guid = @p0", serverClient));
+            Assert.Equal("laptop", Database.Scalar(Database.Server, "SELECT GROUP_CONCAT(CLI_X_RecordLog) FROM CLI_Client WHERE CLI_A_Guid = @p0", laptopClient));
         }
 
         [Fact]
-        public void CheckInOfATransportThatIsNotReadOnlyOnTheServerFails()
+        public void RowsAddedOnTheLaptopReachTheServerUnderNewKeysWithTheirChildren()
         {
             string guid = NewGuid();
-            InsertTransport(Database.Server, guid);
-            int checkIn = docking.BeginCheckIn(guid, "WS1", "tests");
+            Dictionary<string, int> keys = InsertTransport(Database.Server, guid);
+            Dictionary<string, int> otherKeys = InsertTransport(Database.Server, NewGuid());
+            int transport = keys["TRO_TransportOrder"];
+            docking.CheckOutTransportOrder(transport, guid, Worker(new List<int>()));
+            // The laptop's next key in each table is the one of the other transport's row on the server.
+            foreach (string table in keys.Keys)
+                Database.Execute(Database.Local, "ALTER TABLE " + table + " AUTO_INCREMENT = 1");
+            Dictionary<string, int> added = InsertTransport(Database.Local, guid, transport);
+            Assert.Equal(otherKeys["LAB_LABORATORYDATA"], added["LAB_LABORATORYDATA"]);
+            Func<string, object[]> otherRow = table => Database.SingleRow(Database.Query(Database.Server, "SELECT * FROM " + table + " WHERE " + table.Substring(0, 3) + "_E_Noseq = @p0", otherKeys[table])).ItemArray;
+            Dictionary<string, object[]> otherRows = otherKeys.Keys.ToDictionary(t => t, otherRow);
 
-            DALException error = Assert.Throws<DALException>(() => docking.ExecuteCheckIn(checkIn));
-            Assert.Equal("Cannot check in transport : This transport is not Read only on server.", error.Message);
+            docking.CopyLocalDataToServerDatabase(Worker(new List<int>()));
+            int checkIn = docking.BeginCheckIn(guid, "WS1", "tests");
+            docking.ExecuteCheckIn(checkIn);
+            docking.EndCheckIn(checkIn, "Done", guid);
+
+            Dictionary<string, string> rows = DirectTables.ToDictionary(t => t, t => "TRO_E_Noseq = " + transport);
+            for (int i = 0; i < ChildTables.GetLength(0); i++)
+            {
+                string parent = keys.Keys.First(t => t.StartsWith(ChildTables[i, 1]));
+                string column = ChildTables[i, 1] + "_E_Noseq";
+                rows[ChildTables[i, 0]] = column + " IN (SELECT " + column + " FROM " + parent + " WHERE " + rows[parent] + ")";
+                // Each of the transport's two parents has one child.
+                Assert.True(2 == (int)Database.Scalar(Database.Server, "SELECT COUNT(DISTINCT " + column + ") FROM " + ChildTables[i, 0] + " WHERE " + rows[ChildTables[i, 0]]), ChildTables[i, 0]);
+            }
+            foreach (string table in DirectTables)
+                Assert.True(2 == Count(Database.Server, table, rows[table]), table);
+            foreach (string table in otherKeys.Keys)
+                Assert.Equal(otherRows[table], otherRow(table));
+            DataRow record = Database.SingleRow(Database.Query(Database.Server, "SELECT * FROM CIT_CheckIn WHERE CIT_iNoseq = @p0", checkIn));
+            Assert.Equal(record["CIT_iLocalCheckSum"], record["CIT_iServerCheckSum"]);
+        }
+
+        [Fact]
+        public void ARefusedOrFailedCheckInLeavesTheBufferEmpty()
+        {
+            string guid = NewGuid(), laptopGuid = NewGuid();
+            InsertTransport(Database.Server, guid);
+            InsertTransport(Database.Local, laptopGuid);
+            docking.CopyLocalDataToServerDatabase(Worker(new List<int>()));
+
+            DALException refused = Assert.Throws<DALException>(() => docking.ExecuteCheckIn(docking.BeginCheckIn(guid, "WS1", "tests")));
+            Assert.Equal("Cannot check in transport : This transport is not Read only on server.", refused.Message);
+            docking.CopyLocalDataToServerDatabase(Worker(new List<int>()));
+            // The server does not know the laptop's transport.
+            DALException failed = Assert.Throws<DALException>(() => docking.ExecuteCheckIn(docking.BeginCheckIn(laptopGuid, "WS1", "tests")));
+            Assert.Equal("Error while checking in data from local machine!", failed.Message);
+            Assert.Equal(0, Count(Database.Buffer, "TRO_TransportOrder", "1 = 1") + Count(Database.Buffer, "CLI_Client", "1 = 1"));
         }
     }
 }
