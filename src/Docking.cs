@@ -279,7 +279,7 @@ namespace Flight3DAL
         private void DeleteLocalTables()
         {
             // Foreign keys are switched off around the bulk delete and switched back on
-            // afterwards.
+            // afterwards, also when the delete fails.
             DISABLE_ALL_FOREIGN_KEYS();
             System.Text.StringBuilder cmd = new System.Text.StringBuilder();
             
@@ -314,8 +314,8 @@ namespace Flight3DAL
             finally
             {
                 Connection.Close();
+                ENABLE_ALL_FOREIGN_KEYS();
             }
-            ENABLE_ALL_FOREIGN_KEYS();
         }
 
         private void CopyToLocalDatabase_ICD(DataTable ICD_CODES_ICD)
@@ -342,9 +342,15 @@ namespace Flight3DAL
                     if (LocalCodeCount > 0)
                     {
                         DISABLE_ALL_FOREIGN_KEYS();
-                        SqlCommand command4 = new SqlCommand("DELETE FROM ICD_CODES_ICD", ConnectionLocal);
-                        command4.ExecuteNonQuery();
-                        ENABLE_ALL_FOREIGN_KEYS();
+                        try
+                        {
+                            SqlCommand command4 = new SqlCommand("DELETE FROM ICD_CODES_ICD", ConnectionLocal);
+                            command4.ExecuteNonQuery();
+                        }
+                        finally
+                        {
+                            ENABLE_ALL_FOREIGN_KEYS();
+                        }
                     }
 
                     // KeepIdentity writes the source identity values instead of generating new
@@ -646,13 +652,20 @@ namespace Flight3DAL
 
         private void ClearLocalDatabaseExceptTransport(System.ComponentModel.BackgroundWorker bgWorker)
         {
-            // bgWorker may be null here; cancellation is checked between each step.
+            // bgWorker may be null here; cancellation is checked between each step. Once switched
+            // off, foreign keys are switched back on however the clearing ends.
             if (bgWorker != null && bgWorker.CancellationPending) return;
             DISABLE_ALL_FOREIGN_KEYS();
-            if (bgWorker != null && bgWorker.CancellationPending) return;
-            CLEAR_ALL_TABLES_EXCEPT_TRANSPORT();
-            if (bgWorker != null && bgWorker.CancellationPending) return;
-            ENABLE_ALL_FOREIGN_KEYS();
+            try
+            {
+                if (bgWorker != null && bgWorker.CancellationPending) return;
+                CLEAR_ALL_TABLES_EXCEPT_TRANSPORT();
+                if (bgWorker != null && bgWorker.CancellationPending) return;
+            }
+            finally
+            {
+                ENABLE_ALL_FOREIGN_KEYS();
+            }
         }
 
         /// <summary>
