@@ -660,7 +660,6 @@ namespace Flight3DAL
             {
                 if (bgWorker != null && bgWorker.CancellationPending) return;
                 CLEAR_ALL_TABLES_EXCEPT_TRANSPORT();
-                if (bgWorker != null && bgWorker.CancellationPending) return;
             }
             finally
             {
