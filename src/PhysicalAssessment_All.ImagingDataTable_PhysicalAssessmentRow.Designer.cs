@@ -189,81 +189,13 @@ namespace Flight3DAL {
                 }
             }
             
-            public event ImagingRowChangeEventHandler ImagingRowChanging {
-                add {
-                    ImagingRowChangeEventHandler current = this.da;
-                    ImagingRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.da, ((ImagingRowChangeEventHandler)(global::System.Delegate.Combine(previous, value))), previous);
-                    } while (!object.ReferenceEquals(current, previous));
-                }
-                remove {
-                    ImagingRowChangeEventHandler current = this.da;
-                    ImagingRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.da, ((ImagingRowChangeEventHandler)(global::System.Delegate.Remove(previous, value))), previous);
-                    } while (!object.ReferenceEquals(current, previous));
-                }
-            }
+            public event ImagingRowChangeEventHandler ImagingRowChanging;
             
-            public event ImagingRowChangeEventHandler ImagingRowChanged {
-                add {
-                    ImagingRowChangeEventHandler current = this.db;
-                    ImagingRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.db, ((ImagingRowChangeEventHandler)(global::System.Delegate.Combine(previous, value))), previous);
-                    } while (!object.ReferenceEquals(current, previous));
-                }
-                remove {
-                    ImagingRowChangeEventHandler current = this.db;
-                    ImagingRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.db, ((ImagingRowChangeEventHandler)(global::System.Delegate.Remove(previous, value))), previous);
-                    } while (!object.ReferenceEquals(current, previous));
-                }
-            }
+            public event ImagingRowChangeEventHandler ImagingRowChanged;
             
-            public event ImagingRowChangeEventHandler ImagingRowDeleting {
-                add {
-                    ImagingRowChangeEventHandler current = this.dc;
-                    ImagingRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.dc, ((ImagingRowChangeEventHandler)(global::System.Delegate.Combine(previous, value))), previous);
-                    } while (!object.ReferenceEquals(current, previous));
-                }
-                remove {
-                    ImagingRowChangeEventHandler current = this.dc;
-                    ImagingRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.dc, ((ImagingRowChangeEventHandler)(global::System.Delegate.Remove(previous, value))), previous);
-                    } while (!object.ReferenceEquals(current, previous));
-                }
-            }
+            public event ImagingRowChangeEventHandler ImagingRowDeleting;
             
-            public event ImagingRowChangeEventHandler ImagingRowDeleted {
-                add {
-                    ImagingRowChangeEventHandler current = this.dd;
-                    ImagingRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.dd, ((ImagingRowChangeEventHandler)(global::System.Delegate.Combine(previous, value))), previous);
-                    } while (!object.ReferenceEquals(current, previous));
-                }
-                remove {
-                    ImagingRowChangeEventHandler current = this.dd;
-                    ImagingRowChangeEventHandler previous;
-                    do {
-                        previous = current;
-                        current = global::System.Threading.Interlocked.CompareExchange(ref this.dd, ((ImagingRowChangeEventHandler)(global::System.Delegate.Remove(previous, value))), previous);
-                    } while (!object.ReferenceEquals(current, previous));
-                }
-            }
+            public event ImagingRowChangeEventHandler ImagingRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddImagingRow(ImagingRow row) {
@@ -430,32 +362,32 @@ namespace Flight3DAL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.db != null)) {
-                    this.db(this, new ImagingRowChangeEvent(((ImagingRow)(e.Row)), e.Action));
+                if ((this.ImagingRowChanged != null)) {
+                    this.ImagingRowChanged(this, new ImagingRowChangeEvent(((ImagingRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.da != null)) {
-                    this.da(this, new ImagingRowChangeEvent(((ImagingRow)(e.Row)), e.Action));
+                if ((this.ImagingRowChanging != null)) {
+                    this.ImagingRowChanging(this, new ImagingRowChangeEvent(((ImagingRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dd != null)) {
-                    this.dd(this, new ImagingRowChangeEvent(((ImagingRow)(e.Row)), e.Action));
+                if ((this.ImagingRowDeleted != null)) {
+                    this.ImagingRowDeleted(this, new ImagingRowChangeEvent(((ImagingRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dc != null)) {
-                    this.dc(this, new ImagingRowChangeEvent(((ImagingRow)(e.Row)), e.Action));
+                if ((this.ImagingRowDeleting != null)) {
+                    this.ImagingRowDeleting(this, new ImagingRowChangeEvent(((ImagingRow)(e.Row)), e.Action));
                 }
             }
             

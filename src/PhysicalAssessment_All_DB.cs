@@ -718,13 +718,6 @@ namespace Flight3DAL {
                 this.InitClass();
                 this.EndInit();
             }
-
-            // The handlers of ImagingRowChanging, ImagingRowChanged, ImagingRowDeleting and
-            // ImagingRowDeleted, as the events' accessors name them.
-            private ImagingRowChangeEventHandler da;
-            private ImagingRowChangeEventHandler db;
-            private ImagingRowChangeEventHandler dc;
-            private ImagingRowChangeEventHandler dd;
         }
 
         /// <summary>
