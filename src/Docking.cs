@@ -131,7 +131,7 @@ namespace Flight3DAL
 
         #region Private Methods
 
-        private string GetIPadress()
+        private string GetIPAddress()
         {
             string IP = null;
             string strHostName = System.Net.Dns.GetHostName();
@@ -1237,12 +1237,12 @@ namespace Flight3DAL
             CopyToLocalDatabase_AllExceptTransportOrders(bgWorker);
             if (bgWorker.CancellationPending) return;
             bgWorker.ReportProgress(75, "Deleting local transport with same ID ...");
-            List<string> arlit = new List<string>();
+            List<string> TRO_A_GUIDs = new List<string>();
             // The GUID is wrapped in single quotes before joining. The text passed to
             // DELETE_TRANSPORT_ORDERS therefore has the form 'guid' and matches what the other
             // callers of that procedure build.
-            arlit.Add("'" + TRO_A_Guid + "'");
-            DeleteLocalTransportOrders(arlit);
+            TRO_A_GUIDs.Add("'" + TRO_A_Guid + "'");
+            DeleteLocalTransportOrders(TRO_A_GUIDs);
             if (bgWorker.CancellationPending) return;
             bgWorker.ReportProgress(76, "Copying transport to local database ...");
             CopyToLocalDatabase_TransportOrder(TRO_iNoseq, bgWorker);
@@ -1302,8 +1302,8 @@ namespace Flight3DAL
                                         
                     // The percentage is the share of tables done. With 22 tables, the first gives
                     // 1/22*100 = 4.545, which rounds to 5, and the last gives exactly 100.
-                    int perccent = Convert.ToInt32((Convert.ToDouble(i) / Convert.ToDouble(TablesToCheckIn.Length)) * 100);
-                    bgWorker.ReportProgress(perccent);
+                    int percent = Convert.ToInt32((Convert.ToDouble(i) / Convert.ToDouble(TablesToCheckIn.Length)) * 100);
+                    bgWorker.ReportProgress(percent);
                     i = i + 1;
                 }
             }
@@ -1322,7 +1322,7 @@ namespace Flight3DAL
         {
             // May be null when the host has no IPv4 address; it is sent as the procedure's
             // IP_Address value.
-            string IP = GetIPadress();
+            string IP = GetIPAddress();
             int CIT_iNoseq = -1;
             SqlConnection conn = new SqlConnection(Flight3DAL.Properties.Settings.Default.FlightConnectionString);
             SqlCommand command = new SqlCommand("CheckIn_Begin", conn);

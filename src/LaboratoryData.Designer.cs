@@ -264,7 +264,7 @@ namespace Flight3DAL {
             }
         }
         #endregion
-        #region -------------------------------------------------- Voodoo Fungus
+        #region ---------------------------------------------------------- GMT
         public double gmt
         {
             get

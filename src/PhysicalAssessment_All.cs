@@ -525,7 +525,7 @@ namespace Flight3DAL {
         /// </summary>
         public void Load_PhysicalAssessment_All(int TRO_E_Noseq)
         {
-            Flight3DAL.PhysicalAssessment_AllTableAdapters.PhysicalAssessmentTableAdapter pha_sa = null;
+            Flight3DAL.PhysicalAssessment_AllTableAdapters.PhysicalAssessmentTableAdapter taPhysicalAssessment = null;
             String sWhereClause;
             String sText, sLogText;
 
@@ -541,16 +541,16 @@ namespace Flight3DAL {
                 this.EnforceConstraints = false;
 
                 //Load Physical Assessment
-                pha_sa = new Flight3DAL.PhysicalAssessment_AllTableAdapters.PhysicalAssessmentTableAdapter();
+                taPhysicalAssessment = new Flight3DAL.PhysicalAssessment_AllTableAdapters.PhysicalAssessmentTableAdapter();
                 // When the data is local, the local connection string replaces the adapter's
                 // default connection.
                 if (this.IsLocal)
                 {
-                    pha_sa.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString);
+                    taPhysicalAssessment.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString);
                 }
                 // The filter is passed as a text condition on the trip number. The later child
                 // loads are filtered by the ids this call brings back.
-                pha_sa.Fill(this.PhysicalAssessment, m_CurrentUserID, "TRO_E_Noseq=" + TRO_E_Noseq);
+                taPhysicalAssessment.Fill(this.PhysicalAssessment, m_CurrentUserID, "TRO_E_Noseq=" + TRO_E_Noseq);
 
                 // With no assessments for the trip, none of the child tables are loaded. They keep
                 // whatever rows they already held.
@@ -607,15 +607,15 @@ namespace Flight3DAL {
         {
             try
             {
-                Flight3DAL.PhysicalAssessment_AllTableAdapters.VitalSignTableAdapter dtVitalSign_TA = new Flight3DAL.PhysicalAssessment_AllTableAdapters.VitalSignTableAdapter();
+                Flight3DAL.PhysicalAssessment_AllTableAdapters.VitalSignTableAdapter taVitalSign = new Flight3DAL.PhysicalAssessment_AllTableAdapters.VitalSignTableAdapter();
                 // This checks bIsLocal, while the main load checks the IsLocal property.
                 if (this.bIsLocal)
                 {
-                    dtVitalSign_TA.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString); 
+                    taVitalSign.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString); 
                 }
                 // Fill runs on behalf of the current user with the given condition. Filling the
                 // same table again adds to or merges with the rows it already holds.
-                dtVitalSign_TA.Fill(this.VitalSign, this.m_CurrentUserID, whereClause);
+                taVitalSign.Fill(this.VitalSign, this.m_CurrentUserID, whereClause);
             }
             catch (System.Exception ex)
             {
@@ -630,12 +630,12 @@ namespace Flight3DAL {
         {
             try
             {
-                Flight3DAL.PhysicalAssessment_AllTableAdapters.IntakeOutputTableAdapter dtIntakeOutput_TA = new Flight3DAL.PhysicalAssessment_AllTableAdapters.IntakeOutputTableAdapter();
+                Flight3DAL.PhysicalAssessment_AllTableAdapters.IntakeOutputTableAdapter taIntakeOutput = new Flight3DAL.PhysicalAssessment_AllTableAdapters.IntakeOutputTableAdapter();
                 if (this.bIsLocal)
                 {
-                    dtIntakeOutput_TA.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString); 
+                    taIntakeOutput.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString); 
                 }
-                dtIntakeOutput_TA.Fill(this.IntakeOutput, this.m_CurrentUserID, whereClause);
+                taIntakeOutput.Fill(this.IntakeOutput, this.m_CurrentUserID, whereClause);
             }
             catch(System.Exception ex)
             {
@@ -650,12 +650,12 @@ namespace Flight3DAL {
         {
             try
             {
-                Flight3DAL.PhysicalAssessment_AllTableAdapters.VentilatorFlowSheetTableAdapter dtVentilatorFlowSheet_TA = new Flight3DAL.PhysicalAssessment_AllTableAdapters.VentilatorFlowSheetTableAdapter();
+                Flight3DAL.PhysicalAssessment_AllTableAdapters.VentilatorFlowSheetTableAdapter taVentilatorFlowSheet = new Flight3DAL.PhysicalAssessment_AllTableAdapters.VentilatorFlowSheetTableAdapter();
                 if (this.bIsLocal)
                 {
-                    dtVentilatorFlowSheet_TA.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString); 
+                    taVentilatorFlowSheet.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString); 
                 }
-                dtVentilatorFlowSheet_TA.Fill(this.VentilatorFlowSheet, this.m_CurrentUserID, whereClause);
+                taVentilatorFlowSheet.Fill(this.VentilatorFlowSheet, this.m_CurrentUserID, whereClause);
             }
             catch(System.Exception ex)
             {
@@ -670,12 +670,12 @@ namespace Flight3DAL {
         {
             try
             {
-                Flight3DAL.PhysicalAssessment_AllTableAdapters.MedicationsTableAdapter dtMedications_TA = new Flight3DAL.PhysicalAssessment_AllTableAdapters.MedicationsTableAdapter();
+                Flight3DAL.PhysicalAssessment_AllTableAdapters.MedicationsTableAdapter taMedications = new Flight3DAL.PhysicalAssessment_AllTableAdapters.MedicationsTableAdapter();
                 if (this.bIsLocal)
                 {
-                    dtMedications_TA.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString); 
+                    taMedications.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString); 
                 }
-                dtMedications_TA.Fill(this.Medications, this.m_CurrentUserID, whereClause);
+                taMedications.Fill(this.Medications, this.m_CurrentUserID, whereClause);
             }
             catch(System.Exception ex)
             {
@@ -690,12 +690,12 @@ namespace Flight3DAL {
         {
             try
             {
-                Flight3DAL.PhysicalAssessment_AllTableAdapters.OtherTableAdapter dtOther_TA = new Flight3DAL.PhysicalAssessment_AllTableAdapters.OtherTableAdapter();
+                Flight3DAL.PhysicalAssessment_AllTableAdapters.OtherTableAdapter taOther = new Flight3DAL.PhysicalAssessment_AllTableAdapters.OtherTableAdapter();
                 if (this.bIsLocal)
                 {
-                    dtOther_TA.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString); 
+                    taOther.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString); 
                 }
-				dtOther_TA.Fill(this.Other, this.m_CurrentUserID, whereClause);
+				taOther.Fill(this.Other, this.m_CurrentUserID, whereClause);
             }
             catch(System.Exception ex)
             {
@@ -713,12 +713,12 @@ namespace Flight3DAL {
         {
             try
             {
-                Flight3DAL.PhysicalAssessment_AllTableAdapters.PediatricTableAdapter dtPediatric_TA = new Flight3DAL.PhysicalAssessment_AllTableAdapters.PediatricTableAdapter();
+                Flight3DAL.PhysicalAssessment_AllTableAdapters.PediatricTableAdapter taPediatric = new Flight3DAL.PhysicalAssessment_AllTableAdapters.PediatricTableAdapter();
                 if (this.bIsLocal)
                 {
-                    dtPediatric_TA.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString); 
+                    taPediatric.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString); 
                 }
-                dtPediatric_TA.Fill(this.Pediatric, this.m_CurrentUserID, whereClause);
+                taPediatric.Fill(this.Pediatric, this.m_CurrentUserID, whereClause);
             }
             catch (System.Exception ex)
             {
@@ -812,12 +812,12 @@ namespace Flight3DAL {
                     OnDatabase(new Flight3DAL.PhysicalAssessment_AllTableAdapters.VaginalExamTableAdapter()).Update(this.VaginalExam);
                     OnDatabase(new Flight3DAL.PhysicalAssessment_AllTableAdapters.ImagingTableAdapter()).Update(this.Imaging);
                     OnDatabase(new Flight3DAL.PhysicalAssessment_AllTableAdapters.OtherTableAdapter()).Update(this.Other);
-                    Flight3DAL.PhysicalAssessment_AllTableAdapters.PediatricTableAdapter dtPediatric_TA = new Flight3DAL.PhysicalAssessment_AllTableAdapters.PediatricTableAdapter();
+                    Flight3DAL.PhysicalAssessment_AllTableAdapters.PediatricTableAdapter taPediatric = new Flight3DAL.PhysicalAssessment_AllTableAdapters.PediatricTableAdapter();
                     if (this.bIsLocal)
                     {
-                        dtPediatric_TA.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString);
+                        taPediatric.Connection = new System.Data.SqlClient.SqlConnection(Flight3DAL.Properties.Settings.Default.FlightLocalConnectionString);
                     }
-                    dtPediatric_TA.Update(this.Pediatric);
+                    taPediatric.Update(this.Pediatric);
                 }
             }
             catch (System.Exception ex)
