@@ -122,8 +122,8 @@ namespace Flight3DAL
 			ValidationManager.AddGlobalValidator<CAF_CARDIACFLIGHTRow>(validator);
 			validator = Cobalt.Validation.Validators.LengthValidator.CreateValidator<CAF_CARDIACFLIGHTRow>(this.CAF_CARDIACFLIGHT.CAF_A_CoroAngioFindValvulopathyColumn.ColumnName, 0, 20);
 			ValidationManager.AddGlobalValidator<CAF_CARDIACFLIGHTRow>(validator);
-			// 2147483647 is int.MaxValue, so description fields have no practical upper length.
-			validator = Cobalt.Validation.Validators.LengthValidator.CreateValidator<CAF_CARDIACFLIGHTRow>(this.CAF_CARDIACFLIGHT.CAF_T_CoroAngioFindDescriptionColumn.ColumnName, 0, 2147483647);
+			// Description fields have no practical upper length.
+			validator = Cobalt.Validation.Validators.LengthValidator.CreateValidator<CAF_CARDIACFLIGHTRow>(this.CAF_CARDIACFLIGHT.CAF_T_CoroAngioFindDescriptionColumn.ColumnName, 0, int.MaxValue);
 			ValidationManager.AddGlobalValidator<CAF_CARDIACFLIGHTRow>(validator);
 			validator = Cobalt.Validation.Validators.LengthValidator.CreateValidator<CAF_CARDIACFLIGHTRow>(this.CAF_CARDIACFLIGHT.CAF_A_CoroAngioDilatationVesselColumn.ColumnName, 0, 20);
 			ValidationManager.AddGlobalValidator<CAF_CARDIACFLIGHTRow>(validator);
@@ -141,7 +141,7 @@ namespace Flight3DAL
 			ValidationManager.AddGlobalValidator<CAF_CARDIACFLIGHTRow>(validator);
 			validator = Cobalt.Validation.Validators.LengthValidator.CreateValidator<CAF_CARDIACFLIGHTRow>(this.CAF_CARDIACFLIGHT.CAF_A_CABGx5Column.ColumnName, 0, 20);
 			ValidationManager.AddGlobalValidator<CAF_CARDIACFLIGHTRow>(validator);
-			validator = Cobalt.Validation.Validators.LengthValidator.CreateValidator<CAF_CARDIACFLIGHTRow>(this.CAF_CARDIACFLIGHT.CAF_T_CABGDescriptionColumn.ColumnName, 0, 2147483647);
+			validator = Cobalt.Validation.Validators.LengthValidator.CreateValidator<CAF_CARDIACFLIGHTRow>(this.CAF_CARDIACFLIGHT.CAF_T_CABGDescriptionColumn.ColumnName, 0, int.MaxValue);
 			ValidationManager.AddGlobalValidator<CAF_CARDIACFLIGHTRow>(validator);
 			validator = Cobalt.Validation.Validators.LengthValidator.CreateValidator<CAF_CARDIACFLIGHTRow>(this.CAF_CARDIACFLIGHT.CAF_A_ComplPostOpArrhytmiaOtherColumn.ColumnName, 0, 20);
 			ValidationManager.AddGlobalValidator<CAF_CARDIACFLIGHTRow>(validator);

@@ -268,31 +268,31 @@ namespace Flight3DAL {
             oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_A_LocationColumn.ColumnName, 0, 20);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<PhysicalAssessmentRow>(oV);
 
-            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_HEENTColumn.ColumnName, 0, 2147483647);
+            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_HEENTColumn.ColumnName, 0, int.MaxValue);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<PhysicalAssessmentRow>(oV);
 
-            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_NeuroColumn.ColumnName, 0, 2147483647);
+            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_NeuroColumn.ColumnName, 0, int.MaxValue);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<PhysicalAssessmentRow>(oV);
 
-            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_RespColumn.ColumnName, 0, 2147483647);
+            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_RespColumn.ColumnName, 0, int.MaxValue);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<PhysicalAssessmentRow>(oV);
 
-            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_CardioColumn.ColumnName, 0, 2147483647);
+            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_CardioColumn.ColumnName, 0, int.MaxValue);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<PhysicalAssessmentRow>(oV);
 
-            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_GIColumn.ColumnName, 0, 2147483647);
+            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_GIColumn.ColumnName, 0, int.MaxValue);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<PhysicalAssessmentRow>(oV);
 
-            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_GUColumn.ColumnName, 0, 2147483647);
+            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_GUColumn.ColumnName, 0, int.MaxValue);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<PhysicalAssessmentRow>(oV);
 
-            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_MSKColumn.ColumnName, 0, 2147483647);
+            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_MSKColumn.ColumnName, 0, int.MaxValue);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<PhysicalAssessmentRow>(oV);
 
-            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_DermColumn.ColumnName, 0, 2147483647);
+            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_DermColumn.ColumnName, 0, int.MaxValue);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<PhysicalAssessmentRow>(oV);
 
-            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_PsychColumn.ColumnName, 0, 2147483647);
+            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<PhysicalAssessmentRow>(PhysicalAssessment.PHA_T_PsychColumn.ColumnName, 0, int.MaxValue);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<PhysicalAssessmentRow>(oV);
         }
 
@@ -325,7 +325,7 @@ namespace Flight3DAL {
             oV = Cobalt.Validation.Validators.RequiredValidator.CreateValidator<VitalSignRow>(VitalSign.VSI_E_AltitudeColumn.ColumnName);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<VitalSignRow>(oV);
             
-            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<VitalSignRow>(VitalSign.VSI_T_CommentsColumn.ColumnName, 0, 2147483647);
+            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<VitalSignRow>(VitalSign.VSI_T_CommentsColumn.ColumnName, 0, int.MaxValue);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<VitalSignRow>(oV);
         }
 
@@ -422,7 +422,7 @@ namespace Flight3DAL {
             oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<VentilatorFlowSheetRow>(VentilatorFlowSheet.VFS_A_IEColumn.ColumnName, 0, 20);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<VentilatorFlowSheetRow>(oV);
             
-            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<VentilatorFlowSheetRow>(VentilatorFlowSheet.VFS_T_CommentsColumn.ColumnName, 0, 2147483647);
+            oV = Cobalt.Validation.Validators.LengthValidator.CreateValidator<VentilatorFlowSheetRow>(VentilatorFlowSheet.VFS_T_CommentsColumn.ColumnName, 0, int.MaxValue);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<VentilatorFlowSheetRow>(oV);
         }
 
