@@ -82,7 +82,7 @@ public partial class Itinerary : DataSet
     private System.Guid m_CurrentUserID = System.Guid.Empty;
     private string m_ClientApp = "";
     private string m_ClientModule = "";
-    // The offset given to GetZuluDateTime, -5.0 hours by default as in CardiacFlight.
+    // The offset given to GetZuluDateTime, -5.0 hours by default.
     private double m_GMT = -5.0;
     private bool bGPG_InitDone = false;
     /// <summary>

@@ -8,7 +8,7 @@ namespace Flight3DAL {
         private System.Guid m_CurrentUserID = System.Guid.Empty;
         private string m_ClientApp = "";
         private string m_ClientModule = "";
-        // Offset given to GetZuluDateTime, -5.0 hours by default as in CardiacFlight.
+        // Offset given to GetZuluDateTime, -5.0 hours by default.
         private double m_GMT = -5.0;
         #endregion
 

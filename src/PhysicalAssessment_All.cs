@@ -454,8 +454,8 @@ namespace Flight3DAL {
         {
             bool ValidData = false;
             // The third argument is true in every Validate_ method. Row checks go through the
-            // matching hook_IsValid_ delegate, which is not among the IsValid_ methods in this
-            // file.
+            // matching hook_IsValid_ delegate, which RowValidationRules builds over the table's
+            // IsValid_ method.
             ValidData = Cobalt.Validation.ValidationManager.IsTableValid(this.PhysicalAssessment, this.hook_IsValid_PHA, true);
             return ValidData;
         }
