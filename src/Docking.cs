@@ -1233,7 +1233,6 @@ namespace Flight3DAL
         public void CheckOutTransportOrder(int TRO_iNoseq, string TRO_A_Guid, System.ComponentModel.BackgroundWorker bgWorker)
         {
             if (bgWorker.CancellationPending) return;
-            if (bgWorker.CancellationPending) return;
             CopyToLocalDatabase_AllExceptTransportOrders(bgWorker);
             if (bgWorker.CancellationPending) return;
             bgWorker.ReportProgress(75, "Deleting local transport with same ID ...");

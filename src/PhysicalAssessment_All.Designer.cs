@@ -17,7 +17,7 @@ namespace Flight3DAL {
         private bool m_ColumnChangedInProgress = false;
         private bool bIsLocal = false;
         private bool bFigerLastModifUser = false;
-        // The offset from UTC that derives the Zulu times, -5.0 hours by default as in CardiacFlight.
+        // The offset from UTC that derives the Zulu times, -5.0 hours by default.
         private double m_GMT = -5.0;
         
         private Cobalt.Validation.ValidationManager.Hook_IsValidRow hook_IsValid_PHA;
@@ -429,9 +429,6 @@ namespace Flight3DAL {
         private void MED_ColumnValidationRules()
         {
             Cobalt.Validation.Validators.Validator oV = Cobalt.Validation.Validators.RequiredValidator.CreateValidator<MedicationsRow>(Medications.MED_E_NoseqColumn.ColumnName);
-            Cobalt.Validation.ValidationManager.AddGlobalValidator<MedicationsRow>(oV);
-
-            oV = Cobalt.Validation.Validators.RequiredValidator.CreateValidator<MedicationsRow>(Medications.MED_A_TypeColumn.ColumnName);
             Cobalt.Validation.ValidationManager.AddGlobalValidator<MedicationsRow>(oV);
 
             oV = Cobalt.Validation.Validators.RequiredValidator.CreateValidator<MedicationsRow>(Medications.MED_A_TypeColumn.ColumnName);
