@@ -23,7 +23,7 @@ namespace Flight3DAL.Tests
             ["Imaging"] = "IMG_IMAGING", ["Other"] = "PAO_PHYSICALASSESSMENTOTHER", ["Pediatric"] = "PED_PEDIATRIC",
         };
 
-        private static PhysicalAssessment_All New(Guid user, bool isLocal)
+        private static PhysicalAssessment_All NewPhysicalAssessment_All(Guid user, bool isLocal)
         {
             return new PhysicalAssessment_All("127.0.0.1", user, "Tests", "PhysicalAssessment", isLocal, false);
         }
@@ -79,7 +79,7 @@ namespace Flight3DAL.Tests
         {
             int transport = Database.NewTransport();
             int drug = Convert.ToInt32(Database.Scalar(Database.Server, "INSERT INTO DRU_Drugs (DRU_A_DrugName) VALUES ('Morphine'); SELECT LAST_INSERT_ID()"));
-            PhysicalAssessment_All server = New(User, false);
+            PhysicalAssessment_All server = NewPhysicalAssessment_All(User, false);
             AddAssessment(server, transport, "server");
             server.Medications.Rows[0]["DRU_E_Noseq"] = drug;
             AddAssessment(server, transport + 1000000, "other transport");
@@ -87,13 +87,13 @@ namespace Flight3DAL.Tests
             server.Save_PhysicalAssessment_All(true);
             deleted.Delete();
             server.Save_PhysicalAssessment_All(true);
-            PhysicalAssessment_All local = New(User, true);
+            PhysicalAssessment_All local = NewPhysicalAssessment_All(User, true);
             AddAssessment(local, transport, "local");
             local.Save_PhysicalAssessment_All(true);
 
             foreach (bool isLocal in new[] { false, true })
             {
-                PhysicalAssessment_All loaded = New(User, isLocal);
+                PhysicalAssessment_All loaded = NewPhysicalAssessment_All(User, isLocal);
                 loaded.Load_PhysicalAssessment_All(transport);
                 Assert.Equal(isLocal ? "local" : "server", Database.SingleRow(loaded.PhysicalAssessment)["PHA_A_Location"]);
                 foreach (DataTable table in loaded.Tables)
@@ -107,7 +107,7 @@ namespace Flight3DAL.Tests
         public void SaveWritesNewEditedAndDeletedRowsOfEveryTableWithTheAuditUsers()
         {
             int transport = Database.NewTransport();
-            PhysicalAssessment_All creator = New(User, false);
+            PhysicalAssessment_All creator = NewPhysicalAssessment_All(User, false);
             AddAssessment(creator, transport, "new");
             creator.Save_PhysicalAssessment_All(true);
             int assessment = (int)creator.PhysicalAssessment.Rows[0]["PHA_E_Noseq"];
@@ -122,7 +122,7 @@ namespace Flight3DAL.Tests
             }
             Assert.Equal(creator.Other.Rows[0]["PAO_E_Noseq"], Stored(creator.Pediatric, creator.Pediatric.Rows[0][0])["PAO_E_Noseq"]);
 
-            PhysicalAssessment_All editor = New(Editor, false);
+            PhysicalAssessment_All editor = NewPhysicalAssessment_All(Editor, false);
             editor.Load_PhysicalAssessment_All(transport);
             foreach (DataTable table in editor.Tables)
                 table.Rows[0][FirstOwnColumn(table)] = Value(FirstOwnColumn(table), 2);
@@ -163,7 +163,7 @@ namespace Flight3DAL.Tests
         public void SaveWritesNothingWhileARowFailsARuleUnlessNotValidating()
         {
             int transport = Database.NewTransport();
-            PhysicalAssessment_All assessments = New(User, false);
+            PhysicalAssessment_All assessments = NewPhysicalAssessment_All(User, false);
             AddAssessment(assessments, transport, "here");
             DataRow vitalSign = assessments.VitalSign.Rows[0];
             vitalSign["VSI_E_HR"] = DBNull.Value;
@@ -180,7 +180,7 @@ namespace Flight3DAL.Tests
         [Fact]
         public void ValidationChecksEveryTableAndPutsTheErrorOnTheRow()
         {
-            PhysicalAssessment_All assessments = New(User, false);
+            PhysicalAssessment_All assessments = NewPhysicalAssessment_All(User, false);
             AddAssessment(assessments, 1, "here");
             var rules = new (DataTable Table, string Column, Func<bool> Validate)[]
             {
@@ -214,7 +214,7 @@ namespace Flight3DAL.Tests
             string[] quantities = { "INO_R_IntakePOQty", "INO_R_IntakeIVQty", "INO_R_IntakeNGQty",
                 "INO_R_OutputUrineQty", "INO_R_OutputEmesisQty", "INO_R_OutputStoolQty", "INO_R_OutputBloodQty" };
             float[][] rows = { new float[] { 1000, 100, 0, 300, 50, 0, 0 }, new float[] { 0, 50, 50, 0, 0, 60, 40 } };
-            PhysicalAssessment_All assessments = New(User, false);
+            PhysicalAssessment_All assessments = NewPhysicalAssessment_All(User, false);
             DataRow assessment = Add(assessments.PhysicalAssessment, "TRO_E_Noseq", transport);
             foreach (float[] values in rows)
             {
@@ -228,7 +228,7 @@ namespace Flight3DAL.Tests
             Add(assessments.PhysicalAssessment, "TRO_E_Noseq", transport + 1000000);
             assessments.Save_PhysicalAssessment_All(true);
 
-            PhysicalAssessment_All loaded = New(User, false);
+            PhysicalAssessment_All loaded = NewPhysicalAssessment_All(User, false);
             loaded.Load_PhysicalAssessment_All(transport);
             Assert.Equal(750f, loaded.Balance);
             loaded.IntakeOutput.Rows[0]["INO_R_IntakePOQty"] = DBNull.Value;
@@ -242,7 +242,7 @@ namespace Flight3DAL.Tests
         [Fact]
         public void DateAndLocalTimeGiveTheEastAndZuluTimesFromGmt()
         {
-            PhysicalAssessment_All assessments = New(User, false);
+            PhysicalAssessment_All assessments = NewPhysicalAssessment_All(User, false);
             var row = (PhysicalAssessment_All.PhysicalAssessmentRow)Add(assessments.PhysicalAssessment, "PHA_D_Date", DBNull.Value, "PHA_H_TimeLoc", DBNull.Value,
                 "PHA_H_TimeEast", DBNull.Value, "PHA_H_TimeZulu", DBNull.Value);
 
@@ -283,7 +283,7 @@ namespace Flight3DAL.Tests
         [Fact]
         public void AnAssessmentDeletedInTheDataSetThatSavedItIsDeletedWithItsChildren()
         {
-            PhysicalAssessment_All assessments = New(User, false);
+            PhysicalAssessment_All assessments = NewPhysicalAssessment_All(User, false);
             DataRow assessment = AddAssessment(assessments, Database.NewTransport(), "here");
             assessments.Save_PhysicalAssessment_All(true);
             object vitalSign = assessments.VitalSign.Rows[0][0];
@@ -299,7 +299,7 @@ namespace Flight3DAL.Tests
         [Fact]
         public void FailuresReachTheCallerAsDALException()
         {
-            PhysicalAssessment_All assessments = New(User, false);
+            PhysicalAssessment_All assessments = NewPhysicalAssessment_All(User, false);
             AddAssessment(assessments, Database.NewTransport(), "here");
             assessments.VaginalExam.Rows[0]["OVE_A_PrematureContrFreq"] = new string('x', 21);
             DALException error = Assert.Throws<DALException>(() => assessments.Save_PhysicalAssessment_All(false));
